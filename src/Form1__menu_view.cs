@@ -211,7 +211,8 @@ namespace blacknotepad
 
         /// <summary>
         /// Zooms the current box out or in by zoomStep percent, between minZoom and maxZoom, or
-        /// back to 100 %; zoom100 shows the percentage.
+        /// back to 100 %; zoom100 shows the percentage. The zoom scales the box's font against the
+        /// saved one, as Mono's RichTextBox keeps a ZoomFactor but draws nothing of it.
         /// </summary>
         private void zoom_Click(object sender, EventArgs e)
         {
@@ -222,16 +223,21 @@ namespace blacknotepad
                 {
                     return;
                 }
-                int percent = 100;
+                Font font = savedSettings.textFont;
+                int percent = (int)Math.Round(tb.Font.SizeInPoints * 100 / font.SizeInPoints);
                 if (sender == zoomMinus)
                 {
-                    percent = Math.Max(minZoom, (int)Math.Round(tb.ZoomFactor * 100) - zoomStep);
+                    percent = Math.Max(minZoom, percent - zoomStep);
                 }
                 else if (sender == zoomPlus)
                 {
-                    percent = Math.Min(maxZoom, (int)Math.Round(tb.ZoomFactor * 100) + zoomStep);
+                    percent = Math.Min(maxZoom, percent + zoomStep);
                 }
-                tb.ZoomFactor = percent / 100f;
+                else
+                {
+                    percent = 100;
+                }
+                tb.Font = new Font(font.FontFamily, font.SizeInPoints * percent / 100, font.Style, GraphicsUnit.Point);
                 zoom100.Text = percent.ToString() + " %";
             }
             catch (Exception ex)

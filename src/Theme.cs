@@ -351,7 +351,8 @@ namespace blacknotepad
                             string setting = Form1.foreColorSettingList[index];
                             // The setting must hold a Color. A missing setting or a bad cast is
                             // caught, and the item keeps the default dark text colour.
-                            e.TextColor = (Color)Properties.Settings.Default[setting];
+                            Color profileColor = (Color)Properties.Settings.Default[setting];
+                            e.TextColor = profileColor.IsEmpty ? e.TextColor : profileColor;
                         }
                     }
                     catch

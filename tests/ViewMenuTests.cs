@@ -174,18 +174,23 @@ public class ViewMenuTests
     [Fact]
     public void ZoomStepsShowsThePercentageAndStopsAtItsBounds()
     {
-        RichTextBox box = App.NewTab("text");
-        App.Click("zoomPlus");
-        Assert.Equal(1.1f, App.Get(() => box.ZoomFactor), 2);
-        Assert.Equal("110 %", App.Get(() => App.Field<ToolStripItem>("zoom100").Text));
-        for (int i = 0; i < 15; i++) App.Click("zoomPlus");
-        Assert.Equal(2f, App.Get(() => box.ZoomFactor), 2);
-        App.Click("zoom100");
-        Assert.Equal(1f, App.Get(() => box.ZoomFactor), 2);
-        for (int i = 0; i < 15; i++) App.Click("zoomMinus");
-        Assert.Equal(0.1f, App.Get(() => box.ZoomFactor), 2);
-        Assert.Equal("10 %", App.Get(() => App.Field<ToolStripItem>("zoom100").Text));
-        App.Click("zoom100");
+        KeepTextLook(() =>
+        {
+            RichTextBox box = App.NewTab("text");
+            App.Do(() => { Saved.textFont = new Font("DejaVu Sans Mono", 10); TabClass.setAllTextBox(); });
+            Func<float> size = () => App.Get(() => box.Font.SizeInPoints);
+            App.Click("zoomPlus");
+            Assert.Equal(11f, size(), 2);
+            Assert.Equal("110 %", App.Get(() => App.Field<ToolStripItem>("zoom100").Text));
+            for (int i = 0; i < 15; i++) App.Click("zoomPlus");
+            Assert.Equal(20f, size(), 2);
+            App.Click("zoom100");
+            Assert.Equal(10f, size(), 2);
+            for (int i = 0; i < 15; i++) App.Click("zoomMinus");
+            Assert.Equal(1f, size(), 2);
+            Assert.Equal("10 %", App.Get(() => App.Field<ToolStripItem>("zoom100").Text));
+            Assert.Equal(10f, App.Get(() => Saved.textFont.SizeInPoints));
+        });
     }
 
     [Fact]
