@@ -52,6 +52,7 @@ namespace blacknotepad
             { "None", "None" },
             { "Notfound", "Not found" },
             { "OK", "OK" },
+            { "Password", "Password:" },
             { "PressESC", "Press ESC to stop" },
             { "PrintTitle", "Print" },
             { "Redo", "Redo:" },
@@ -67,6 +68,7 @@ namespace blacknotepad
             { "VerticalBar", "Vertical Bar" },
             { "WithoutSpace", "Without Space" },
             { "WithoutWhitespace", "Without Whitespace" },
+            { "WrongPassword", "Wrong password, or the text is not encrypted." },
             { "Yes", "Yes" },
         };
 
