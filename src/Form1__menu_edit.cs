@@ -241,8 +241,9 @@ namespace blacknotepad
             }
             string text = tb.Text;
             int start = tb.SelectionStart == 0 ? 0 : text.LastIndexOf('\n', tb.SelectionStart - 1) + 1;
-            int end = tb.SelectionStart + tb.SelectionLength;
-            if (tb.SelectionLength > 0 && text[end - 1] == '\n' && end - 1 >= start)
+            // SelectedText's length, as Mono's SelectionLength counts a line break twice.
+            int end = tb.SelectionStart + tb.SelectedText.Length;
+            if (end > tb.SelectionStart && text[end - 1] == '\n' && end - 1 >= start)
             {
                 end--;
             }
@@ -284,14 +285,15 @@ namespace blacknotepad
             }
             if (lines.Count == 0)
             {
-                if (start + tb.SelectionLength < tb.TextLength)
+                int length = tb.SelectedText.Length;
+                if (start + length < tb.TextLength)
                 {
-                    tb.Select(start, tb.SelectionLength + 1);
+                    tb.Select(start, length + 1);
                 }
                 else if (start > 0)
                 {
                     start--;
-                    tb.Select(start, tb.SelectionLength + 1);
+                    tb.Select(start, length + 1);
                 }
             }
             savePos(tb.Handle);
@@ -803,7 +805,7 @@ namespace blacknotepad
                 }
                 if (e.ClickedItem == selectEncryptedMainMenu)
                 {
-                    int start = tb.Text.IndexOf(encryptedPrefix, tb.SelectionStart + tb.SelectionLength, StringComparison.Ordinal);
+                    int start = tb.Text.IndexOf(encryptedPrefix, tb.SelectionStart + tb.SelectedText.Length, StringComparison.Ordinal);
                     int end = start < 0 ? -1 : tb.Text.IndexOf(encryptedSuffix, start, StringComparison.Ordinal);
                     if (end < 0)
                     {
@@ -971,7 +973,16 @@ namespace blacknotepad
                     url = "https://www.google.com/search?q=";
                     break;
             }
-            Process.Start(url + Uri.EscapeDataString(tb.SelectedText.Trim()));
+            url += Uri.EscapeDataString(tb.SelectedText.Trim());
+            // Mono's shell execute of an address fails on Linux, so there xdg-open gets it.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + url + "\"");
+            }
+            else
+            {
+                Process.Start(url);
+            }
             actionMessage(message);
         }
         #endregion
