@@ -541,10 +541,6 @@ namespace blacknotepad
         {
             try
             {
-                if (e.ClickedItem is ToolStripSeparator)
-                {
-                    return;
-                }
                 await awaitTaskYieldAsync();
                 RichTextBox tb = getCurrentTextBox();
                 if (tb == null)
@@ -555,7 +551,7 @@ namespace blacknotepad
                 if (e.ClickedItem == unmarkMarkMenu)
                 {
                     int start = tb.SelectionStart;
-                    int length = tb.SelectionLength;
+                    int length = tb.SelectedText.Length;
                     tb.SelectAll();
                     tb.SelectionColor = tb.ForeColor;
                     tb.SelectionBackColor = tb.BackColor;

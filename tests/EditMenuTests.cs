@@ -304,6 +304,31 @@ public class EditMenuTests
         Assert.Equal("b\na", Text(box));
     }
 
+    [Theory]
+    [InlineData("upperMainMenu", "ab cd", 0, 2, "AB cd")]
+    [InlineData("removeAccentsMainMenu", "\u00e9t\u00e9", 0, 3, "ete")]
+    [InlineData("joinWrappedLinesMenu", "one\n  two\n\nthree", 1, 5, "one two\n\nthree")]
+    public void WrittenSelectedCommandsWorkOnTheSelection(string item, string text, int start, int length, string expected)
+    {
+        RichTextBox box = App.NewTab(text, start, length);
+        App.Click(item);
+        Assert.Equal(expected, Text(box));
+    }
+
+    [Fact]
+    public void AddToNewTabCsvViewAndReadOnly()
+    {
+        RichTextBox box = App.NewTab("a,bb\nccc,d", 0, 4);
+        App.Click("addToNewTabMainMenu");
+        Assert.Equal("a,bb", Text(App.Box));
+        App.Click("commaCsvViewMenu");
+        Assert.Equal("a | bb", Text(App.Box));
+        App.Click("readOnlyMainMenu");
+        Assert.True(App.Get(() => App.Box.ReadOnly));
+        App.Click("readOnlyMainMenu");
+        Assert.False(App.Get(() => App.Box.ReadOnly));
+    }
+
     [Fact]
     public void EncryptThenDecryptGivesTheSelectionBack()
     {
