@@ -20,9 +20,9 @@ namespace blacknotepad
             try
             {
                 RichTextBox tb = getCurrentTextBox();
-                // The captions name what would be undone or redone, e.g. "Undo: Typing".
-                undoMainMenu.Text = (LangClass.getTextFromDict("Undo") + " " + tb.UndoActionName).Trim();
-                redoMainMenu.Text = (LangClass.getTextFromDict("Redo") + " " + tb.RedoActionName).Trim();
+                // The captions name what would be undone or redone, e.g. "Undo: Typing"; with no name, "Undo".
+                undoMainMenu.Text = (LangClass.getTextFromDict("Undo") + " " + tb.UndoActionName).TrimEnd(' ', ':');
+                redoMainMenu.Text = (LangClass.getTextFromDict("Redo") + " " + tb.RedoActionName).TrimEnd(' ', ':');
                 undoMainMenu.Enabled = tb.CanUndo;
                 redoMainMenu.Enabled = tb.CanRedo;
                 enableEditItems(tb, cutMainMenu, copyMainMenu, pasteMainMenu, selectAllMainMenu);

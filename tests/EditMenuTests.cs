@@ -72,7 +72,7 @@ public class EditMenuTests
         App.Do(() => box.SelectedText = "d");
         OpenEdit(() =>
         {
-            Assert.StartsWith("Undo:", App.Get(() => App.Field<ToolStripItem>("undoMainMenu").Text));
+            Assert.StartsWith("Undo", App.Get(() => App.Field<ToolStripItem>("undoMainMenu").Text));
             Assert.True(Enabled("undoMainMenu"));
         });
         App.Click("undoMainMenu");
