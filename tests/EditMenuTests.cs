@@ -265,7 +265,14 @@ public class EditMenuTests
     [InlineData("deleteWhitespaceLinesMainMenu", "a\n \t\nb", 0, 6, "a\nb")]
     [InlineData("deleteDuplicateLinesMainMenu", "a\nb\na\nb\nc", 0, 9, "a\nb\nc")]
     [InlineData("duplicateLinesMainMenu", "a\nbc\nd", 3, 1, "a\nbc\nbc\nd")]
-    public void LinesCommandsChangeTheSelectedLines(string item, string text, int start, int length, string expected)
+    [InlineData("naturalSortMenu", "a10\na2\nb1", 0, 9, "a2\na10\nb1")]
+    [InlineData("normalSortMenu", "b\nc\na", 0, 5, "a\nb\nc")]
+    [InlineData("reverseSortMenu", "a\nb\nc", 0, 5, "c\nb\na")]
+    // Written before, resting on the Selected menu and selectFullLines:
+    [InlineData("upperMainMenu", "ab cd", 0, 2, "AB cd")]
+    [InlineData("removeAccentsMainMenu", "\u00e9t\u00e9", 0, 3, "ete")]
+    [InlineData("joinWrappedLinesMenu", "one\n  two\n\nthree", 1, 5, "one two\n\nthree")]
+    public void SelectedCommandsChangeTheSelectedLines(string item, string text, int start, int length, string expected)
     {
         RichTextBox box = App.NewTab(text, start, length);
         App.Click(item);
@@ -284,17 +291,6 @@ public class EditMenuTests
         Assert.Equal("cd", App.Get(() => box.SelectedText));
     }
 
-    [Theory]
-    [InlineData("naturalSortMenu", "a10\na2\nb1", "a2\na10\nb1")]
-    [InlineData("normalSortMenu", "b\nc\na", "a\nb\nc")]
-    [InlineData("reverseSortMenu", "a\nb\nc", "c\nb\na")]
-    public void SortOrdersTheSelectedLines(string item, string text, string expected)
-    {
-        RichTextBox box = App.NewTab(text, 0, text.Length);
-        App.Click(item);
-        Assert.Equal(expected, Text(box));
-    }
-
     [Fact]
     public void LineCommandWithNoSelectionIsReportedAndChangesNothing()
     {
@@ -302,17 +298,6 @@ public class EditMenuTests
         var dialogs = App.WithDialogs(() => App.Click("normalSortMenu"));
         Assert.Contains(dialogs, d => d.Contains("No text selected"));
         Assert.Equal("b\na", Text(box));
-    }
-
-    [Theory]
-    [InlineData("upperMainMenu", "ab cd", 0, 2, "AB cd")]
-    [InlineData("removeAccentsMainMenu", "\u00e9t\u00e9", 0, 3, "ete")]
-    [InlineData("joinWrappedLinesMenu", "one\n  two\n\nthree", 1, 5, "one two\n\nthree")]
-    public void WrittenSelectedCommandsWorkOnTheSelection(string item, string text, int start, int length, string expected)
-    {
-        RichTextBox box = App.NewTab(text, start, length);
-        App.Click(item);
-        Assert.Equal(expected, Text(box));
     }
 
     [Fact]
