@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -880,6 +879,7 @@ namespace blacknotepad
                     return;
                 }
                 string text = selectedElseText(tb);
+                // Each byte takes about four characters of the dump.
                 if (!checkTextLenght(maxTextLengthDefault / 4, text.Length))
                 {
                     return;
