@@ -61,6 +61,7 @@ namespace blacknotepad
             { "Notfound", "Not found" },
             { "OK", "OK" },
             { "Padding", "Padding" },
+            { "Password", "Password:" },
             { "PressESC", "Press ESC to stop" },
             { "PrintTitle", "Print" },
             { "Redo", "Redo:" },
@@ -78,6 +79,7 @@ namespace blacknotepad
             { "WithoutSpace", "Without Space" },
             { "WithoutWhitespace", "Without Whitespace" },
             { "Words", "words" },
+            { "WrongPassword", "Wrong password, or the text is not encrypted." },
             { "Yes", "Yes" },
         };
 
