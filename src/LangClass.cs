@@ -15,6 +15,7 @@ namespace blacknotepad
     {
         private static readonly Dictionary<string, string> englishDict = new Dictionary<string, string>
         {
+            { "AddFavourite", "Add Current File" },
             { "AreYouSure", "Are you sure?" },
             { "AttentionDuplicatepath", "Attention: this file is open in another tab too" },
             { "AttentionMonospaced", "The columns line up only in a monospaced font." },
@@ -50,11 +51,13 @@ namespace blacknotepad
             { "NoChanges", "No changes" },
             { "NoTextSelected", "No text selected" },
             { "None", "None" },
+            { "NotOpened", "Not opened" },
             { "Notfound", "Not found" },
             { "OK", "OK" },
             { "PressESC", "Press ESC to stop" },
             { "PrintTitle", "Print" },
             { "Redo", "Redo:" },
+            { "RemoveFavourite", "Remove Current File" },
             { "ReplaceTitle", "Replace" },
             { "Replacewith", "Replace with:" },
             { "RequiresWordWrap", "This command works only with Word Wrap turned off." },
