@@ -100,13 +100,19 @@ namespace blacknotepad
             foreach (string fp in filePaths)
             {
                 triedFilesList.Add(fp);
-                if (File.Exists(fp) && enableFileOpen(fp, this) && TabClass.addTab(fp, TabClass.encodingList[savedSettings.newTextEncoding]))
+                try
                 {
-                    openedFilesList.Add(fp);
+                    if (File.Exists(fp) && enableFileOpen(fp, this) && TabClass.addTab(fp, TabClass.encodingList[savedSettings.newTextEncoding]))
+                    {
+                        openedFilesList.Add(fp);
+                    }
+                    if (TabClass.fileOpenEscChecker())
+                    {
+                        break;
+                    }
                 }
-                if (TabClass.fileOpenEscChecker())
+                catch
                 {
-                    break;
                 }
             }
             showNotOpenedFiles(triedFilesList, openedFilesList, this);
