@@ -186,6 +186,18 @@ public class FileMenuTests
     }
 
     [Fact]
+    public void OpenRecentFilesReopensAClosedFile()
+    {
+        string a = TempFile("openrecent", Utf8("or"));
+        OpenFile(a);
+        App.Click("closeMainMenu");
+        ClickListItem("openRecentFilesMainMenu", i => a.Equals(i.Tag));
+        // Under the test host user32.dll resolves to Mono's own library, so the ESC check throws and
+        // this command goes on past the clicked file: only "a is open again" is certain here.
+        Assert.True(App.Get(() => TabClass.checkFileOpened(a)));
+    }
+
+    [Fact]
     public void HistoryListsSnapshotsNewestFirstAndAClickOpensOneInANewTab()
     {
         string a = TempFile("history", Utf8("old"));
