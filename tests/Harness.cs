@@ -22,7 +22,14 @@ public static class App
 
     static App()
     {
-        blacknotepad.Properties.Settings.Default.Reset();
+        // Each run starts from the default settings, whatever an earlier run saved.
+        var settings = blacknotepad.Properties.Settings.Default;
+        foreach (System.Configuration.SettingsProperty property in settings.Properties)
+        {
+            object value = null;
+            try { value = new System.Configuration.SettingsPropertyValue(property).PropertyValue; } catch { }
+            settings[property.Name] = value;
+        }
         var shown = new ManualResetEvent(false);
         // The UI thread must not touch App's statics while this initializer runs: it would wait for it.
         Exception failure = null;
