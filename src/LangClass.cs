@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace blacknotepad
@@ -15,6 +16,7 @@ namespace blacknotepad
     {
         private static readonly Dictionary<string, string> englishDict = new Dictionary<string, string>
         {
+            { "AddTextMemo", "Add Selected Text" },
             { "AreYouSure", "Are you sure?" },
             { "AttentionDuplicatepath", "Attention: this file is open in another tab too" },
             { "AttentionMonospaced", "The columns line up only in a monospaced font." },
@@ -54,6 +56,7 @@ namespace blacknotepad
             { "OK", "OK" },
             { "PressESC", "Press ESC to stop" },
             { "PrintTitle", "Print" },
+            { "RandomKind", "Letters: 0 = lower case, 1 = upper case, 2 = both" },
             { "Redo", "Redo:" },
             { "ReplaceTitle", "Replace" },
             { "Replacewith", "Replace with:" },
@@ -107,6 +110,15 @@ namespace blacknotepad
         /// </summary>
         public static void loadLanguage(LanguagesEnum language, string customPath = "")
         {
+            langDict = parseLanguageText(getLanguageFileText(language, customPath));
+        }
+
+        /// <summary>
+        /// A language's file text: empty for English, the resource of a shipped language, or the
+        /// file at customPath for Custom.
+        /// </summary>
+        private static string getLanguageFileText(LanguagesEnum language, string customPath)
+        {
             string fileText = "";
             if (language == LanguagesEnum.Custom)
             {
@@ -116,7 +128,42 @@ namespace blacknotepad
             {
                 fileText = Properties.Resources.ResourceManager.GetString("blacknotepad_lang_" + resourceNames[language]);
             }
-            langDict = parseLanguageText(fileText);
+            return fileText;
+        }
+
+        /// <summary>
+        /// The keys of a language file that name its translator, in TranslatorStruct's order:
+        /// name, info, address, language.
+        /// </summary>
+        private static readonly string[] translatorKeys = { "TranslatorName", "TranslatorInfo", "TranslatorUrl", "TranslatorLanguage" };
+
+        /// <summary>
+        /// The translator a language file names; Name is empty when it names none.
+        /// </summary>
+        public static TranslatorStruct getTranslator(LanguagesEnum language, string customPath)
+        {
+            Dictionary<string, string> dict = parseLanguageText(getLanguageFileText(language, customPath));
+            string[] values = translatorKeys.Select(key => dict.ContainsKey(key) ? dict[key] : "").ToArray();
+            return new TranslatorStruct { Name = values[0], Info = values[1], Url = values[2], Language = values[3] };
+        }
+
+        /// <summary>
+        /// The current language's full key list as a language file: the translator keys, every
+        /// named control and item of the form (applyLangDict must have run on it), and every key
+        /// of getTextFromDict.
+        /// </summary>
+        public static string getKeyList(string formName)
+        {
+            List<string> lines = new List<string> { "# " + Application.ProductName + " language file", "# key = text; a key missing here shows the English text." };
+            lines.AddRange(translatorKeys.Select(key => key + " = " + (langDict.ContainsKey(key) ? langDict[key] : "")));
+            string prefix = formName + ".";
+            foreach (string key in designerTexts.Keys.Where(key => key.StartsWith(prefix)).ToList())
+            {
+                string name = key.Substring(prefix.Length);
+                lines.Add(name + " = " + translate(formName, name, ""));
+            }
+            lines.AddRange(englishDict.Keys.Select(key => key + " = " + getTextFromDict(key)));
+            return string.Join("\n", lines.Select(line => line.Replace(Environment.NewLine, "\\n")));
         }
 
         /// <summary>
