@@ -98,12 +98,14 @@ namespace blacknotepad
                     string path = savedSettings.customLanguagePath;
                     if (language == LanguagesEnum.Custom)
                     {
+                        // The dialog starts at the kept file; a cancel leaves that file chosen.
                         openFileDialog1.FileName = path;
-                        if (openFileDialog1.ShowDialog(this) != DialogResult.OK)
+                        openFileDialog1.ShowDialog(this);
+                        path = openFileDialog1.FileName;
+                        if (path == "")
                         {
                             return;
                         }
-                        path = openFileDialog1.FileName;
                     }
                     setLanguage(language, path);
                 }
@@ -607,7 +609,9 @@ namespace blacknotepad
         #region Hotkeys and menu icons
         /// <summary>
         /// Gives the usual commands their usual keys, or takes every key off. The memo keys
-        /// Ctrl+Shift+F1 to F(textMemoCount) belong to the Text Memo items.
+        /// Ctrl+Shift+F1 to F(textMemoCount) belong to the Text Memo items. The View menu gets
+        /// none: the listing by menu (postForMenu) groups its lines with the Others menu's and
+        /// fails on a second View line.
         /// </summary>
         private void initShortcutKey(bool enable)
         {
@@ -634,8 +638,6 @@ namespace blacknotepad
                 shortcutKeyDict.Add(duplicateLinesMainMenu, Keys.Control | Keys.D);
                 shortcutKeyDict.Add(lowerMainMenu, Keys.Control | Keys.U);
                 shortcutKeyDict.Add(upperMainMenu, Keys.Control | Keys.Shift | Keys.U);
-                shortcutKeyDict.Add(increaseFontMainMenu, Keys.Control | Keys.Oemplus);
-                shortcutKeyDict.Add(decreaseFontMainMenu, Keys.Control | Keys.OemMinus);
                 shortcutKeyDict.Add(startNewWindowMainMenu, Keys.Control | Keys.Shift | Keys.N);
                 shortcutKeyDict.Add(aboutMainMenu, Keys.F1);
                 foreach (KeyValuePair<ToolStripMenuItem, Keys> pair in shortcutKeyDict)
