@@ -71,6 +71,7 @@ namespace blacknotepad
                 setTags();
                 initViewMenu();
                 initFileMenu();
+                initOthersMenu();
 
                 profileFontMenuList.AddRange(new[] { fontAProfileMenu, fontBProfileMenu, fontCProfileMenu });
                 profileColorMenuList.AddRange(new[] { color1ProfileMenu, color2ProfileMenu, color3ProfileMenu, color4ProfileMenu, color5ProfileMenu });
