@@ -413,4 +413,25 @@ public class EditMenuTests
             Settings.Save();
         }
     }
+
+    [Fact]
+    public void InsertFirstThenDeleteFirstGiveTheSelectedLinesBack()
+    {
+        RichTextBox box = App.NewTab("ab\ncd\nef", 0, 5);
+        App.Click("insertFirstMainMenu");
+        Assert.Equal(" ab\n cd\nef", Text(box));
+        App.Click("deleteFirstMainMenu");
+        Assert.Equal("ab\ncd\nef", Text(box));
+    }
+
+    [Fact]
+    public void ConvertTabToSpaceExpandsToTheChosenTabStops()
+    {
+        RichTextBox box = App.NewTab("a\tb\nxy\tz", 0, 9);
+        App.Click("tabToSpaceMenu4");
+        App.Do(() => box.Select(0, 9));
+        App.Click("applyTabToSpaceMenu");
+        Assert.Equal("a   b\nxy  z", Text(box));
+        Assert.Equal(4, Settings.tabToSpace);
+    }
 }
