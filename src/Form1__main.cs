@@ -69,6 +69,7 @@ namespace blacknotepad
                 notifyIcon1.Icon = Resources.iconmulti;
                 notifyIcon1.Text = Application.ProductName;
                 setTags();
+                initFindMenu();
 
                 profileFontMenuList.AddRange(new[] { fontAProfileMenu, fontBProfileMenu, fontCProfileMenu });
                 profileColorMenuList.AddRange(new[] { color1ProfileMenu, color2ProfileMenu, color3ProfileMenu, color4ProfileMenu, color5ProfileMenu });
