@@ -72,7 +72,6 @@ namespace blacknotepad
                 initViewMenu();
                 initFileMenu();
                 initOthersMenu();
-                initFindMenu();
 
                 profileFontMenuList.AddRange(new[] { fontAProfileMenu, fontBProfileMenu, fontCProfileMenu });
                 profileColorMenuList.AddRange(new[] { color1ProfileMenu, color2ProfileMenu, color3ProfileMenu, color4ProfileMenu, color5ProfileMenu });

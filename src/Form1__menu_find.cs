@@ -9,23 +9,11 @@ namespace blacknotepad
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Shows the saved case matching on the Case Sensitive item at start.
+        /// Shows the saved case matching on the Case Sensitive item, in the theme's variant.
         /// </summary>
-        private void initFindMenu()
-        {
-            setCaseSensitiveImage();
-        }
-
         private void setCaseSensitiveImage()
         {
-            if (savedSettings.darkTheme)
-            {
-                caseSensitiveMainMenu.Image = savedSettings.caseSensitive ? Properties.Resources.caseondark : Properties.Resources.caseoffdark;
-            }
-            else
-            {
-                caseSensitiveMainMenu.Image = savedSettings.caseSensitive ? Properties.Resources.caseon : Properties.Resources.caseoff;
-            }
+            caseSensitiveMainMenu.Image = getThemeImage(savedSettings.caseSensitive ? "caseon" : "caseoff");
         }
 
         private void caseSensitiveMainMenu_Click(object sender, EventArgs e)

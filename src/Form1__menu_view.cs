@@ -652,7 +652,7 @@ namespace blacknotepad
                 applyPadding();
 
                 setWordWrapImage();
-                caseSensitiveMainMenu.Image = getThemeImage(savedSettings.caseSensitive ? "caseon" : "caseoff");
+                setCaseSensitiveImage();
                 findNextMainMenu.Image = getThemeImage("find");
                 findPreviousMainMenu.Image = getThemeImage("findprev");
                 selectAllIconMenu.Image = getThemeImage("selectall");
