@@ -63,6 +63,24 @@ public class StartTests
     }
 
     [Fact]
+    public void ListChangedInPlaceSurvivesSaveAndReload()
+    {
+        var settings = blacknotepad.Properties.Settings.Default;
+        App.Do(() =>
+        {
+            // As at a start with no saved value: the list is loaded from its default, not assigned.
+            var property = settings.Properties["findItems"];
+            settings.PropertyValues.Remove("findItems");
+            settings.PropertyValues.Add(new System.Configuration.SettingsPropertyValue(property));
+            TabClass.addListItem(settings.findItems, "kept in place");
+            settings.Save();
+            settings.Reload();
+        });
+        Assert.Contains("kept in place", App.Get(() => settings.findItems.Cast<string>().ToList()));
+        App.Do(() => { settings.findItems.Remove("kept in place"); settings.Save(); });
+    }
+
+    [Fact]
     public void CsvColumnsLineUpAndCountModeMarksEachCell()
     {
         Assert.Equal("a   | bb\nccc | d", TabClass.getCsvText("a,bb\nccc,d", ",", false));
