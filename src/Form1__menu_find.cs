@@ -114,8 +114,9 @@ namespace blacknotepad
             int index = -1;
             if (next)
             {
-                // The search starts after the selection, so a selected match is passed over.
-                index = text.IndexOf(searchString, textBox.SelectionStart + textBox.SelectionLength, comparison);
+                // The search starts after the selection, so a selected match is passed over. Mono
+                // counts "\n" as two in SelectionLength, so the start is kept within the text.
+                index = text.IndexOf(searchString, Math.Min(textBox.SelectionStart + textBox.SelectionLength, text.Length), comparison);
                 if (index < 0)
                 {
                     index = text.IndexOf(searchString, comparison);

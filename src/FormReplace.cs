@@ -269,6 +269,10 @@ namespace blacknotepad
         {
             try
             {
+                if (this.formStartWith == 0)
+                {
+                    return;
+                }
                 int isEnlargedW = this.Width - this.formStartWith;
                 this.findComboBox.Width = this.comboStartWith + isEnlargedW;
                 this.replaceComboBox.Width = this.comboStartWith + isEnlargedW;

@@ -73,6 +73,16 @@ public class FindTests : IDisposable
     }
 
     [Fact]
+    public void FindNextAfterSelectAllGoesRoundWithoutError()
+    {
+        RichTextBox box = App.NewTab("beta\nalpha beta\n");
+        App.Do(() => box.SelectAll());
+        SetFindBox("beta");
+        Assert.Empty(App.WithDialogs(() => App.Click("findNextMainMenu")));
+        Assert.Equal(0, App.Get(() => box.SelectionStart));
+    }
+
+    [Fact]
     public void CaseSensitiveFindsOnlyExactMatchesAndIsSaved()
     {
         App.Do(() => settings.caseSensitive = false);
@@ -180,6 +190,23 @@ public class FindTests : IDisposable
         });
         Assert.Equal("two", found);
         Assert.Equal("one 2", App.Get(() => box.Text));
+    }
+
+    [Fact]
+    public void ReplaceDialogOpensWithItsCombosInside()
+    {
+        App.NewTab("abc");
+        var rights = new List<int>();
+        int width = 0;
+        App.WithDialogs(() => App.Click("replaceMainMenu"), f =>
+        {
+            var replace = (FormReplace)f;
+            rights.Add(replace.findComboBox.Bounds.Right);
+            rights.Add(replace.replaceComboBox.Bounds.Right);
+            width = replace.ClientSize.Width;
+            return DialogResult.Cancel;
+        });
+        Assert.All(rights, right => Assert.InRange(right, 1, width - 1));
     }
 
     [Fact]
