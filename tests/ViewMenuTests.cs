@@ -346,6 +346,7 @@ public class ViewMenuTests
         var dialogs = App.WithDialogs(() => App.Click("aboutMainMenu"));
         string about = Assert.Single(dialogs);
         string version = typeof(Form1).Assembly.GetCustomAttributes(typeof(System.Reflection.AssemblyInformationalVersionAttribute), false).Cast<System.Reflection.AssemblyInformationalVersionAttribute>().Single().InformationalVersion;
+        Assert.DoesNotContain("+", version);
         Assert.Contains("blacknotepad " + version, about);
         Assert.Contains(blacknotepad.Properties.Resources.termofuse.Trim().Split('\n')[0].Trim(), about);
     }
