@@ -105,6 +105,7 @@ namespace blacknotepad
             textBox.ReadOnly = tabType == TabTypeEnum.HexView;
             textBox.ClearUndo();
             textBox.TextChanged += TextBox_TextChanged;
+            textBox.KeyDown += TextBox_KeyDown;
             textBox.SelectionChanged += (s, e) => mainForm.updateStatus();
             tabStruct.textBox = textBox;
 
@@ -215,6 +216,19 @@ namespace blacknotepad
                 setTabText(index);
             }
             mainForm.updateStatus();
+        }
+
+        /// <summary>
+        /// With Tab to Spaces on, Tab types as many spaces as Convert Tab to Space's width.
+        /// </summary>
+        private static void TextBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            RichTextBox textBox = (RichTextBox)sender;
+            if (e.KeyData == Keys.Tab && Properties.Settings.Default.tabToSpaces && !textBox.ReadOnly)
+            {
+                textBox.SelectedText = new string(' ', Properties.Settings.Default.tabToSpace);
+                e.SuppressKeyPress = true;
+            }
         }
 
         /// <summary>

@@ -294,6 +294,31 @@ public class ViewMenuTests
     }
 
     [Fact]
+    public void TabToSpacesTypesTheConvertWidthInSpacesForTab()
+    {
+        RichTextBox box = App.NewTab("");
+        Func<bool> pressTab = () =>
+        {
+            var e = new KeyEventArgs(Keys.Tab);
+            App.Do(() => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { e }));
+            return e.SuppressKeyPress;
+        };
+        App.Click("tabToSpaceMenu8");
+        App.Click("tabToSpacesMainMenu");
+        try
+        {
+            Assert.True(pressTab());
+            Assert.Equal(new string(' ', 8), App.Get(() => box.Text));
+        }
+        finally
+        {
+            App.Click("tabToSpacesMainMenu");
+        }
+        Assert.False(pressTab());
+        Assert.Equal(new string(' ', 8), App.Get(() => box.Text));
+    }
+
+    [Fact]
     public void SettingsDialogOkSavesAndAppliesCancelKeepsTheOldValues()
     {
         App.NewTab("text");
