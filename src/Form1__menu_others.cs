@@ -98,14 +98,13 @@ namespace blacknotepad
                     string path = savedSettings.customLanguagePath;
                     if (language == LanguagesEnum.Custom)
                     {
-                        // The dialog starts at the kept file; a cancel leaves that file chosen.
+                        // The dialog starts at the kept file; a cancel keeps the current language.
                         openFileDialog1.FileName = path;
-                        openFileDialog1.ShowDialog(this);
-                        path = openFileDialog1.FileName;
-                        if (path == "")
+                        if (openFileDialog1.ShowDialog(this) != DialogResult.OK)
                         {
                             return;
                         }
+                        path = openFileDialog1.FileName;
                     }
                     setLanguage(language, path);
                 }
@@ -138,6 +137,7 @@ namespace blacknotepad
         {
             LangClass.loadLanguage(language, customPath);
             LangClass.applyLangDict(this);
+            updateStatus();
             savedSettings.currentLanguage = (int)language;
             savedSettings.customLanguagePath = customPath;
             savedSettings.Save();

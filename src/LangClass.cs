@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -212,35 +211,16 @@ namespace blacknotepad
         public static void applyLangDict(Form form)
         {
             applyToControls(form.Name, form.Controls);
-            if (form.ContextMenuStrip != null)
+            // The context menus are found among the form's fields: Mono's
+            // ContextMenuStrip(IContainer) does not add them to the form's components.
+            foreach (System.Reflection.FieldInfo field in form.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
             {
-                applyToItems(form.Name, form.ContextMenuStrip.Items);
-            }
-            foreach (Component component in getComponents(form))
-            {
-                if (component is ContextMenuStrip)
+                ContextMenuStrip menu = field.GetValue(form) as ContextMenuStrip;
+                if (menu != null)
                 {
-                    applyToItems(form.Name, ((ContextMenuStrip)component).Items);
+                    applyToItems(form.Name, menu.Items);
                 }
             }
-        }
-
-        private static IEnumerable<Component> getComponents(Form form)
-        {
-            System.Reflection.FieldInfo field = form.GetType().GetField("components", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            System.ComponentModel.IContainer container = field == null ? null : field.GetValue(form) as System.ComponentModel.IContainer;
-            List<Component> components = new List<Component>();
-            if (container != null)
-            {
-                foreach (System.ComponentModel.IComponent component in container.Components)
-                {
-                    if (component is Component)
-                    {
-                        components.Add((Component)component);
-                    }
-                }
-            }
-            return components;
         }
 
         private static void applyToControls(string formName, Control.ControlCollection controls)

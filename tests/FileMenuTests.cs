@@ -27,24 +27,6 @@ public class FileMenuTests
         return System.Text.Encoding.UTF8.GetBytes(text);
     }
 
-    /// <summary>Answers a Mono file dialog by typing the names and pressing Open/Save; other dialogs as usual.</summary>
-    private static Func<Form, DialogResult> FileDialogAnswer(string fileNames)
-    {
-        return f =>
-        {
-            var all = new List<Control>();
-            Action<Control> walk = null;
-            walk = c => { foreach (Control ch in c.Controls) { all.Add(ch); walk(ch); } };
-            walk(f);
-            ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-            Button ok = all.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
-            if (name == null || ok == null) return App.DefaultAnswer(f);
-            name.Text = fileNames;
-            ok.PerformClick();
-            return DialogResult.OK;
-        };
-    }
-
     private static TabStruct Current()
     {
         return App.Get(() => TabClass.tabList[(int)App.Form.getCurrentTextBox().Tag]);
@@ -100,7 +82,7 @@ public class FileMenuTests
         string a = TempFile("open-a", Utf8("a1\na2"));
         string b = TempFile("open-b", 0xFE, 0xFF, 0, (byte)'b', 0, 13, 0, (byte)'c');
         int tabs = App.Get(() => TabClass.tabList.Count);
-        App.WithDialogs(() => App.Click("openMainMenu"), FileDialogAnswer("\"" + a + "\" \"" + b + "\""));
+        App.WithDialogs(() => App.Click("openMainMenu"), App.FileDialogAnswer("\"" + a + "\" \"" + b + "\""));
 
         List<TabStruct> opened = App.Get(() => TabClass.tabList.Skip(tabs).ToList());
         Assert.Equal(new[] { a, b }, opened.Select(t => t.filePath));
@@ -117,7 +99,7 @@ public class FileMenuTests
         string a = TempFile("dup", Utf8("d"));
         OpenFile(a);
         int tabs = App.Get(() => TabClass.tabList.Count);
-        var dialogs = App.WithDialogs(() => App.Click("openMainMenu"), FileDialogAnswer(a));
+        var dialogs = App.WithDialogs(() => App.Click("openMainMenu"), App.FileDialogAnswer(a));
         Assert.Contains(dialogs, d => d.Contains("Not opened") && d.Contains(a));
         Assert.Equal(tabs, App.Get(() => TabClass.tabList.Count));
     }
@@ -235,7 +217,7 @@ public class FileMenuTests
     {
         string path = TempFile("saveas", null);
         App.NewTab("x\ny");
-        App.WithDialogs(() => App.Click("saveMainMenu"), FileDialogAnswer(path));
+        App.WithDialogs(() => App.Click("saveMainMenu"), App.FileDialogAnswer(path));
         Assert.Equal(Utf8("x\r\ny"), File.ReadAllBytes(path));
         Assert.Equal(path, Current().filePath);
         Assert.Equal("saveas.txt", App.Get(() => Current().menuItem.Text));
@@ -247,7 +229,7 @@ public class FileMenuTests
     {
         string a = TempFile("saveas-a", Utf8("s")), b = TempFile("saveas-b", null);
         OpenFile(a);
-        App.WithDialogs(() => App.Click("saveAsMainMenu"), FileDialogAnswer(b));
+        App.WithDialogs(() => App.Click("saveAsMainMenu"), App.FileDialogAnswer(b));
         Assert.Equal(Utf8("s"), File.ReadAllBytes(b));
         Assert.Equal(b, Current().filePath);
     }

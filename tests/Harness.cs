@@ -64,6 +64,24 @@ public static class App
             .Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
     }
 
+    /// <summary>Answers a Mono file dialog by typing the names and pressing Open/Save; other dialogs as usual.</summary>
+    public static Func<Form, DialogResult> FileDialogAnswer(string fileNames)
+    {
+        return f =>
+        {
+            var all = new List<Control>();
+            Action<Control> walk = null;
+            walk = c => { foreach (Control ch in c.Controls) { all.Add(ch); walk(ch); } };
+            walk(f);
+            ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+            Button ok = all.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
+            if (name == null || ok == null) return DefaultAnswer(f);
+            name.Text = fileNames;
+            ok.PerformClick();
+            return DialogResult.OK;
+        };
+    }
+
     /// <summary>The texts of a dialog's controls, its title first.</summary>
     public static string DialogText(Form dialog)
     {

@@ -58,18 +58,23 @@ public class OthersMenuTests
     public void CustomFileWithABadLineAppliesItsGoodLinesAndNamesItsTranslator()
     {
         string path = Path.Combine(Path.GetTempPath(), "bn-custom-lang.txt");
-        File.WriteAllText(path, "# try\r\nfileMainMenu = Dosiero\r\nthis line is bad\r\n= no key\r\neditMainMenu = Redakti\r\nTranslatorName = Tester\r\nTranslatorLanguage = Testish\r\nTranslatorInfo = made for the try\r\n");
-        App.Do(() => Settings.customLanguagePath = path);
+        File.WriteAllText(path, "# try\r\nfileMainMenu = Dosiero\r\nthis line is bad\r\n= no key\r\neditMainMenu = Redakti\r\nTranslatorName = Tester\r\nTranslatorLanguage = Testish\r\nTranslatorInfo = made for the try\r\n"
+            + "resetLanguageCtxMenu = Zurueck7\r\ncutCtxMenu = Schneiden7\r\nlevel1CtxMenu = Stufe7\r\n");
         try
         {
-            // The file dialog starts at the kept path; Mono's dialog cannot be answered Open from
-            // here, and its cancel leaves the kept file chosen.
-            App.WithDialogs(() => App.Click("customMainMenu"), f => DialogResult.Cancel);
+            App.WithDialogs(() => App.Click("customMainMenu"), App.FileDialogAnswer(path));
             Assert.Equal("Dosiero", Text("fileMainMenu"));
             Assert.Equal("Redakti", Text("editMainMenu"));
             Assert.Equal("View", Text("viewMainMenu"));
             Assert.Equal((int)LanguagesEnum.Custom, Settings.currentLanguage);
             Assert.Equal(path, Settings.customLanguagePath);
+
+            // The context menus are translated too, and Translate lists their keys.
+            Assert.Equal(new[] { "Zurueck7", "Schneiden7", "Stufe7" }, new[] { Text("resetLanguageCtxMenu"), Text("cutCtxMenu"), Text("level1CtxMenu") });
+            App.Click("translateMainMenu");
+            Dictionary<string, string> keys = LangClass.parseLanguageText(App.Get(() => App.Box.Text));
+            Assert.Equal("Stufe7", keys["level1CtxMenu"]);
+            Assert.Equal("Zurueck7", keys["resetLanguageCtxMenu"]);
 
             List<ToolStripItem> translators = Open("translatorsMainMenu");
             ToolStripItem tester = Assert.Single(translators);
@@ -81,6 +86,30 @@ public class OthersMenuTests
             App.Click("resetLanguageCtxMenu");
             Assert.Equal("File", Text("fileMainMenu"));
             Assert.Equal(0, Settings.currentLanguage);
+        }
+        finally
+        {
+            App.Do(() => Settings.customLanguagePath = "");
+        }
+    }
+
+    [Fact]
+    public void CustomCancelledKeepsTheLanguageAndTheStatusBarKeepsItsFigures()
+    {
+        string path = Path.Combine(Path.GetTempPath(), "bn-custom-cancel.txt");
+        File.WriteAllText(path, "fileMainMenu = Dosiero\r\n");
+        App.Do(() => Settings.customLanguagePath = path);
+        try
+        {
+            App.WithDialogs(() => App.Click("customMainMenu"), f => DialogResult.Cancel);
+            Assert.Equal("File", Text("fileMainMenu"));
+            Assert.Equal(0, Settings.currentLanguage);
+
+            App.NewTab("ab\ncd", 4);
+            App.Click("hungarianMainMenu");
+            App.Click("englishMainMenu");
+            Assert.Equal("2 : 2", App.Get(() => App.Field<ToolStripStatusLabel>("lbCursorPos").Text));
+            Assert.Equal(App.Get(() => App.Field<MenuStrip>("tabMenuStrip").Items.Count.ToString()), App.Get(() => App.Field<ToolStripStatusLabel>("lbTabCount").Text));
         }
         finally
         {
