@@ -24,6 +24,13 @@ namespace blacknotepad
         List<RadioButton> headerRbList = new List<RadioButton>();
         PrintDocument printDocument1 = new PrintDocument();
         string stringToPrint = "";
+        // The print thread's handlers read these copies, taken in btnPrint_Click, and no control:
+        // the form closes while the job still runs.
+        bool printAllPages;
+        decimal printPageLimit;
+        int printHeaderInt;
+        string printHeaderText;
+        PointF printHeaderPos;
         static Properties.Settings savedSettings = Properties.Settings.Default;
         Padding defaultPadding = new Padding(offset, 0, 0, 0);
 
@@ -265,7 +272,7 @@ namespace blacknotepad
             // This handler was subscribed in Load, before PrintDocument1_PrintPage, so it runs
             // first and sees pageCount before that page's increment. With the limit at 3,
             // pageCount is 0, 1 and 2 on pages 1 to 3, and 2 < 2 fails, so exactly 3 pages print.
-            e.HasMorePages = this.stringToPrint.Length > 0 && (rbAllPages.Checked || pageCount < (nudPages.Value - Decimal.One));
+            e.HasMorePages = this.stringToPrint.Length > 0 && (printAllPages || pageCount < (printPageLimit - Decimal.One));
         }
 
         #region Main Buttons
@@ -340,14 +347,26 @@ namespace blacknotepad
             printDocument1.PrintController = new PrintControllerWithStatusDialog(controller, Application.ProductName + " - Printing");
             printDocument1.DocumentName = filename;
             printDocument1.PrintPage += new PrintPageEventHandler(this.PrintDocument1_PrintPage);
+            printAllPages = rbAllPages.Checked;
+            printPageLimit = nudPages.Value;
+            printHeaderInt = getCurrentHeaderInt();
+            printHeaderText = tbHeader.Text;
+            printHeaderPos = new PointF((float)nudHeaderX.Value, (float)nudHeaderY.Value);
             try
             {
                 ThreadStart threadMethod = new ThreadStart(() =>
                 {
                     // A background thread does not keep the process alive after the editor exits.
                     Thread.CurrentThread.IsBackground = true;
-                    printDocument1.Print();
-
+                    try
+                    {
+                        printDocument1.Print();
+                    }
+                    catch (Exception ex)
+                    {
+                        // Left on this thread, the exception would end the editor.
+                        TabClass.ExceptionTextOut(ex);
+                    }
                 });
                 Thread printThread = new Thread(threadMethod);
                 // Settings are saved right after the thread starts, not after printing finishes,
@@ -390,24 +409,24 @@ namespace blacknotepad
             string headerText = "";
             // The index comes from headerRbList, so the list order must match HeaderEnum: Disable,
             // Text, TextPage.
-            HeaderEnum headerEnum = (HeaderEnum)getCurrentHeaderInt();
+            HeaderEnum headerEnum = (HeaderEnum)printHeaderInt;
             switch (headerEnum)
             {
                 case HeaderEnum.Disable:
                     return;
                 case HeaderEnum.Text:
-                    headerText = tbHeader.Text;
+                    headerText = printHeaderText;
                     break;
                 case HeaderEnum.TextPage:
-                    headerText = tbHeader.Text + pageCount.ToString();
+                    headerText = printHeaderText + pageCount.ToString();
                     break;
             }
-            SolidBrush sb = new SolidBrush(Color.Black);
             // Position is taken directly from the header spin boxes in the print graphics' page
             // units. It is independent of the margins, so the header can sit inside the margin
             // area.
-            PointF pf = new PointF((float)nudHeaderX.Value, (float)nudHeaderY.Value);
-            e.Graphics.DrawString(headerText, this.font1, sb, pf);
+            PointF pf = printHeaderPos;
+            using (SolidBrush sb = new SolidBrush(Color.Black))
+                e.Graphics.DrawString(headerText, this.font1, sb, pf);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -435,7 +454,8 @@ namespace blacknotepad
 
         void fontNameOut()
         {
-            Font selectedFont = printFontList[comboFont.SelectedIndex];
+            // A saved font that is null shows the Default font, which btnPrint_Click prints with.
+            Font selectedFont = printFontList[comboFont.SelectedIndex] ?? printFontList[(int)PrintFontEnum.Default];
             // Only the Custom entry can be changed. It is recognised by its localized text, which
             // must match customText.
             btnChange.Enabled = comboFont.SelectedItem.ToString() == customText;

@@ -263,6 +263,12 @@ namespace blacknotepad
         /// </summary>
         public static void ExceptionTextOut(Exception ex)
         {
+            if (mainForm.InvokeRequired)
+            {
+                // From another thread (the print thread), the message is shown on the window's own.
+                mainForm.BeginInvoke((Action)(() => ExceptionTextOut(ex)));
+                return;
+            }
             FormMessage frmMessage = new FormMessage(LangClass.getTextFromDict("Error"), ex.Message, false, mainForm);
             frmMessage.ShowDialog(mainForm);
         }
