@@ -225,8 +225,8 @@ namespace blacknotepad
             msb.AppendLine();
             msb.Append("[" + viewMainMenu.Text + menuSepa + monospacedFontMainMenu.Text + "]");
 
-            var fm = new FormMessage(LangClass.getTextFromDict("Info"), msb.ToString(), false, this);
-            fm.ShowDialog(this);
+            using (var fm = new FormMessage(LangClass.getTextFromDict("Info"), msb.ToString(), false, this))
+                fm.ShowDialog(this);
         }
 
         private string getCsvAutoSeparator(string sourceText)

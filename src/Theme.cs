@@ -387,7 +387,8 @@ namespace blacknotepad
                 // Draws a tick instead of the default check mark. The base method is never called,
                 // so no stock check box appears. The stroke runs from the left edge at mid height,
                 // down to one third across the bottom, then up to the top right corner.
-                e.Graphics.DrawLines(new Pen(Color.White, 2), new Point[] {
+                using (Pen pen = new Pen(Color.White, 2))
+                    e.Graphics.DrawLines(pen, new Point[] {
                  new Point(imageRect.Left  ,  imageRect.Bottom - imageRect.Height/2),
                  new Point(imageRect.Left + imageRect.Width/3, imageRect.Bottom ) ,
                  new Point(imageRect.Right,   imageRect.Top) });
