@@ -421,12 +421,11 @@ namespace blacknotepad
                     headerText = printHeaderText + pageCount.ToString();
                     break;
             }
-            // Position is taken directly from the header spin boxes in the print graphics' page
-            // units. It is independent of the margins, so the header can sit inside the margin
-            // area.
-            PointF pf = printHeaderPos;
+            // Position is the header spin boxes' values, copied in btnPrint_Click, in the print
+            // graphics' page units. It is independent of the margins, so the header can sit inside
+            // the margin area.
             using (SolidBrush sb = new SolidBrush(Color.Black))
-                e.Graphics.DrawString(headerText, this.font1, sb, pf);
+                e.Graphics.DrawString(headerText, this.font1, sb, printHeaderPos);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
