@@ -773,7 +773,7 @@ namespace blacknotepad {
             //
             this.comboBoxInsert.AutoSize = false;
             this.comboBoxInsert.Name = "comboBoxInsert";
-            this.comboBoxInsert.Size = new System.Drawing.Size(maxZoom, 29);
+            this.comboBoxInsert.Size = new System.Drawing.Size(200, 29);
             this.comboBoxInsert.DropDown += new System.EventHandler(this.comboBoxInsert_DropDown);
             this.comboBoxInsert.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.comboBoxInsert_KeyPress);
             //
@@ -1732,7 +1732,7 @@ namespace blacknotepad {
             // alwaysOnTopMainMenu
             //
             this.alwaysOnTopMainMenu.Name = "alwaysOnTopMainMenu";
-            this.alwaysOnTopMainMenu.Size = new System.Drawing.Size(maxZoom, 26);
+            this.alwaysOnTopMainMenu.Size = new System.Drawing.Size(200, 26);
             this.alwaysOnTopMainMenu.Text = "Always on Top";
             //
             // toolStripSeparator15
@@ -1743,19 +1743,19 @@ namespace blacknotepad {
             // wordWrapMainMenu
             //
             this.wordWrapMainMenu.Name = "wordWrapMainMenu";
-            this.wordWrapMainMenu.Size = new System.Drawing.Size(maxZoom, 26);
+            this.wordWrapMainMenu.Size = new System.Drawing.Size(200, 26);
             this.wordWrapMainMenu.Text = "Word Wrap";
             //
             // detectUrlMainMenu
             //
             this.detectUrlMainMenu.Name = "detectUrlMainMenu";
-            this.detectUrlMainMenu.Size = new System.Drawing.Size(maxZoom, 26);
+            this.detectUrlMainMenu.Size = new System.Drawing.Size(200, 26);
             this.detectUrlMainMenu.Text = "Detect Url";
             //
             // tabToSpacesMainMenu
             //
             this.tabToSpacesMainMenu.Name = "tabToSpacesMainMenu";
-            this.tabToSpacesMainMenu.Size = new System.Drawing.Size(maxZoom, 26);
+            this.tabToSpacesMainMenu.Size = new System.Drawing.Size(200, 26);
             this.tabToSpacesMainMenu.Text = "Tab to Spaces";
             //
             // toolStripSeparator14
@@ -1766,31 +1766,31 @@ namespace blacknotepad {
             // menuTooltipMainMenu
             //
             this.menuTooltipMainMenu.Name = "menuTooltipMainMenu";
-            this.menuTooltipMainMenu.Size = new System.Drawing.Size(maxZoom, 26);
+            this.menuTooltipMainMenu.Size = new System.Drawing.Size(200, 26);
             this.menuTooltipMainMenu.Text = "Menu Tooltip";
             //
             // enableHotkeysMainMenu
             //
             this.enableHotkeysMainMenu.Name = "enableHotkeysMainMenu";
-            this.enableHotkeysMainMenu.Size = new System.Drawing.Size(maxZoom, 26);
+            this.enableHotkeysMainMenu.Size = new System.Drawing.Size(200, 26);
             this.enableHotkeysMainMenu.Text = "Enable Hotkeys";
             //
             // actionTickMainMenu
             //
             this.actionTickMainMenu.Name = "actionTickMainMenu";
-            this.actionTickMainMenu.Size = new System.Drawing.Size(maxZoom, 26);
+            this.actionTickMainMenu.Size = new System.Drawing.Size(200, 26);
             this.actionTickMainMenu.Text = "Action Tick";
             //
             // actionMessageMainMenu
             //
             this.actionMessageMainMenu.Name = "actionMessageMainMenu";
-            this.actionMessageMainMenu.Size = new System.Drawing.Size(maxZoom, 26);
+            this.actionMessageMainMenu.Size = new System.Drawing.Size(200, 26);
             this.actionMessageMainMenu.Text = "Action Message";
             //
             // menuIconsMainMenu
             //
             this.menuIconsMainMenu.Name = "menuIconsMainMenu";
-            this.menuIconsMainMenu.Size = new System.Drawing.Size(maxZoom, 26);
+            this.menuIconsMainMenu.Size = new System.Drawing.Size(200, 26);
             this.menuIconsMainMenu.Text = "Menu Icons";
             //
             // settingsMainMenu
@@ -2543,13 +2543,13 @@ namespace blacknotepad {
             // fontBProfileMenu
             //
             this.fontBProfileMenu.Name = "fontBProfileMenu";
-            this.fontBProfileMenu.Size = new System.Drawing.Size(masterImageInt, 29);
+            this.fontBProfileMenu.Size = new System.Drawing.Size(33, 29);
             this.fontBProfileMenu.Text = "B";
             //
             // fontCProfileMenu
             //
             this.fontCProfileMenu.Name = "fontCProfileMenu";
-            this.fontCProfileMenu.Size = new System.Drawing.Size(masterImageInt, 29);
+            this.fontCProfileMenu.Size = new System.Drawing.Size(33, 29);
             this.fontCProfileMenu.Text = "C";
             //
             // blackProfileMenu

@@ -25,14 +25,6 @@ namespace blacknotepad
         public static string sameText = "sameText";
         public static int textMemoCount = 10;
         public static int maxTextLengthDefault = 10000000;
-        /// <summary>
-        /// The highest zoom in percent; the designer also takes it as the width of some items.
-        /// </summary>
-        private const int maxZoom = 200;
-        /// <summary>
-        /// The width the designer gives the font profile items B and C, as A has.
-        /// </summary>
-        private const int masterImageInt = 33;
         private bool enableDuplicatePath = false;
         private DateTime dateTimeOptions = DateTime.MinValue;
         private HighlightEnum currentHighlightEnum = HighlightEnum.Red;

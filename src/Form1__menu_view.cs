@@ -9,6 +9,7 @@ namespace blacknotepad
 {
     public partial class Form1 : Form
     {
+        private const int maxZoom = 200;
         private const int minZoom = 10;
         private const int zoomStep = 10;
         private const float minFontSize = 6;
