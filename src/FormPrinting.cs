@@ -16,7 +16,7 @@ namespace blacknotepad
         /// Shared spacing in pixels for panel bottoms and control side margins in initControls.
         /// </summary>
         const int offset = 15;
-        Font font1;
+        Font printFont;
         int pageCount;
         string customText = LangClass.getTextFromDict("Custom");
         string printerMissingText = "Printer missing";
@@ -174,7 +174,7 @@ namespace blacknotepad
                 }
             }
             // No header option checked counts as Disable.
-            return 0;
+            return (int)HeaderEnum.Disable;
         }
 
         void addFont()
@@ -261,18 +261,18 @@ namespace blacknotepad
         {
             int amountChars;
             int amountLines;
-            e.Graphics.MeasureString(stringToPrint, this.font1, e.MarginBounds.Size, StringFormat.GenericTypographic,
+            e.Graphics.MeasureString(stringToPrint, this.printFont, e.MarginBounds.Size, StringFormat.GenericTypographic,
             out amountChars, out amountLines);
-            e.Graphics.DrawString(this.stringToPrint, this.font1, Brushes.Black,
+            e.Graphics.DrawString(this.stringToPrint, this.printFont, Brushes.Black,
                 e.MarginBounds, StringFormat.GenericTypographic);
             // Drops the characters that fit on this page, so the next PrintPage call starts where
             // this one stopped. For an empty text, MeasureString fits 0 characters, the length
             // stays 0 and no further page is requested.
             this.stringToPrint = this.stringToPrint.Substring(amountChars);
-            // This handler was subscribed in Load, before PrintDocument1_PrintPage, so it runs
+            // This handler was subscribed in Load, before printDocument1_PrintHeader, so it runs
             // first and sees pageCount before that page's increment. With the limit at 3,
             // pageCount is 0, 1 and 2 on pages 1 to 3, and 2 < 2 fails, so exactly 3 pages print.
-            e.HasMorePages = this.stringToPrint.Length > 0 && (printAllPages || pageCount < (printPageLimit - Decimal.One));
+            e.HasMorePages = this.stringToPrint.Length > 0 && (printAllPages || pageCount < (printPageLimit - 1));
         }
 
         #region Main Buttons
@@ -283,8 +283,8 @@ namespace blacknotepad
             {
                 // A missing selection (index -1) or a null saved font lands in the catch block and
                 // uses the Default menu font instead.
-                font1 = printFontList[comboFont.SelectedIndex];
-                if (font1 == null)
+                printFont = printFontList[comboFont.SelectedIndex];
+                if (printFont == null)
                 {
                     throw new Exception("Font missing");
                 }
@@ -292,10 +292,9 @@ namespace blacknotepad
             catch
             {
                 // if failed use menufont
-                font1 = printFontList[(int)PrintFontEnum.Default];
+                printFont = printFontList[(int)PrintFontEnum.Default];
             }
-            PageSettings pageSettings = new PageSettings();
-            pageSettings = printDocument1.DefaultPageSettings;
+            PageSettings pageSettings = printDocument1.DefaultPageSettings;
             int printMarginLeft = (int)nudMarginLeft.Value;
             int printMarginRight = (int)nudMarginRight.Value;
             int printMarginTop = (int)nudMarginTop.Value;
@@ -341,12 +340,11 @@ namespace blacknotepad
             printDocument1.DefaultPageSettings = pageSettings;
             printDocument1.PrinterSettings = printerSettings;
 
-            PrintController controller = new StandardPrintController();
             // Wraps the standard controller to show the progress dialog titled with the product
             // name.
-            printDocument1.PrintController = new PrintControllerWithStatusDialog(controller, Application.ProductName + " - Printing");
+            printDocument1.PrintController = new PrintControllerWithStatusDialog(new StandardPrintController(), Application.ProductName + " - Printing");
             printDocument1.DocumentName = filename;
-            printDocument1.PrintPage += new PrintPageEventHandler(this.PrintDocument1_PrintPage);
+            printDocument1.PrintPage += new PrintPageEventHandler(this.printDocument1_PrintHeader);
             printAllPages = rbAllPages.Checked;
             printPageLimit = nudPages.Value;
             printHeaderInt = getCurrentHeaderInt();
@@ -387,10 +385,9 @@ namespace blacknotepad
                 savedSettings.headerPosY = (int)nudHeaderY.Value;
                 savedSettings.headerText = tbHeader.Text;
                 savedSettings.headerInt = getCurrentHeaderInt();
-                int customFontInt = (int)PrintFontEnum.Custom;
                 // The Custom font is stored from printFontList, which holds the dialog result if
                 // Change was used.
-                savedSettings.customPrintFont = printFontList[customFontInt];
+                savedSettings.customPrintFont = printFontList[(int)PrintFontEnum.Custom];
                 savedSettings.Save();
             }
             catch (Exception ex)
@@ -400,7 +397,7 @@ namespace blacknotepad
             Close();
         }
 
-        private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        private void printDocument1_PrintHeader(object sender, PrintPageEventArgs e)
         {
             // Counts pages for the "Text + Page" header and the page limit. It is incremented
             // before the Disable early return, so the limit still works with the header turned
@@ -409,8 +406,7 @@ namespace blacknotepad
             string headerText = "";
             // The index comes from headerRbList, so the list order must match HeaderEnum: Disable,
             // Text, TextPage.
-            HeaderEnum headerEnum = (HeaderEnum)printHeaderInt;
-            switch (headerEnum)
+            switch ((HeaderEnum)printHeaderInt)
             {
                 case HeaderEnum.Disable:
                     return;
@@ -425,7 +421,7 @@ namespace blacknotepad
             // graphics' page units. It is independent of the margins, so the header can sit inside
             // the margin area.
             using (SolidBrush sb = new SolidBrush(Color.Black))
-                e.Graphics.DrawString(headerText, this.font1, sb, printHeaderPos);
+                e.Graphics.DrawString(headerText, this.printFont, sb, printHeaderPos);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
