@@ -10,8 +10,8 @@ namespace blacknotepad
         private string sourceText;
         private string selectedText;
 
-        private int formStartWith;
-        private int comboStartWith;
+        private int formStartWidth;
+        private int comboStartWidth;
 
         private bool initOk;
         
@@ -75,14 +75,11 @@ namespace blacknotepad
             // the growth in form width to both combo boxes. For example, if the form starts at 569
             // wide with a 230 wide combo and grows to 669, each combo becomes 330. Both fields
             // stay zero until Load runs.
-            this.formStartWith = this.Width;
-            this.comboStartWith = this.findComboBox.Width;
+            this.formStartWidth = this.Width;
+            this.comboStartWidth = this.findComboBox.Width;
 
-            string y1 = LangClass.getTextFromDict("Findwhat") + " ";
-            string y2 = LangClass.getTextFromDict("Replacewith") + " ";
-
-            insertLabel(y1, findMenuStrip);
-            insertLabel(y2, replaceMenuStrip);
+            insertLabel(LangClass.getTextFromDict("Findwhat") + " ", findMenuStrip);
+            insertLabel(LangClass.getTextFromDict("Replacewith") + " ", replaceMenuStrip);
 
             // This clears the designer placeholder text.
             findMenuStrip.Text = "";
@@ -153,14 +150,14 @@ namespace blacknotepad
 
         private void insertLabel(string labelText, MenuStrip menuStrip)
         {
-            ToolStripLabel recentToolsL = new ToolStripLabel();
-            recentToolsL.Text = labelText;
-            recentToolsL.AutoSize = false;
-            recentToolsL.Width = 150;
-            recentToolsL.TextAlign = ContentAlignment.MiddleLeft;
+            ToolStripLabel label = new ToolStripLabel();
+            label.Text = labelText;
+            label.AutoSize = false;
+            label.Width = 150;
+            label.TextAlign = ContentAlignment.MiddleLeft;
             // The label is inserted at index 0 so it comes before the combo box. Its fixed width
             // of 150 keeps both combo boxes aligned.
-            menuStrip.Items.Insert(0, recentToolsL);
+            menuStrip.Items.Insert(0, label);
         }
         
         
@@ -200,8 +197,6 @@ namespace blacknotepad
         {
             try
             {
-                string y1 = LangClass.getTextFromDict("SameText");
-
                 // An empty find text is rejected. An empty replacement is allowed, which removes
                 // the matches.
                 if (string.IsNullOrEmpty(this.findComboBox.Text))
@@ -213,7 +208,7 @@ namespace blacknotepad
                 // message.
                 if (this.findComboBox.Text == this.replaceComboBox.Text)
                 {
-                    this.lbMessage.Text = y1;
+                    this.lbMessage.Text = LangClass.getTextFromDict("SameText");
                     return;
                 }
                 // Both entries go into one shared history list, and the list is saved before the
@@ -235,7 +230,6 @@ namespace blacknotepad
         {
             try
             {
-                string y1 = LangClass.getTextFromDict("Found") + " ";
                 if (string.IsNullOrEmpty(this.findComboBox.Text))
                 {
                     this.lbMessage.Text = this.missingData;
@@ -243,7 +237,7 @@ namespace blacknotepad
                 }
                 // The count is taken from the text passed to the constructor, where null became an
                 // empty string. Edits made in the editor after the dialog opened are not included.
-                this.lbMessage.Text = y1 + Form1.getFoundItemCount(sourceText, this.findComboBox.Text).ToString();
+                this.lbMessage.Text = LangClass.getTextFromDict("Found") + " " + Form1.getFoundItemCount(sourceText, this.findComboBox.Text).ToString();
             }
             catch (Exception ex)
             {
@@ -269,13 +263,13 @@ namespace blacknotepad
         {
             try
             {
-                if (this.formStartWith == 0)
+                if (this.formStartWidth == 0)
                 {
                     return;
                 }
-                int isEnlargedW = this.Width - this.formStartWith;
-                this.findComboBox.Width = this.comboStartWith + isEnlargedW;
-                this.replaceComboBox.Width = this.comboStartWith + isEnlargedW;
+                int widthGrowth = this.Width - this.formStartWidth;
+                this.findComboBox.Width = this.comboStartWidth + widthGrowth;
+                this.replaceComboBox.Width = this.comboStartWidth + widthGrowth;
             }
             catch
             { }

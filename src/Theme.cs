@@ -499,13 +499,13 @@ namespace blacknotepad
         /// <summary>
         /// add two numbers constraining the result between 0 and 255. For the colors R-G-B
         /// </summary>
-        /// <param name="value1"></param>
-        /// <param name="value2"></param>
+        /// <param name="component"></param>
+        /// <param name="greyLevel"></param>
         /// <returns></returns>
-        private static int sumColorComponent(int value1, int value2)
+        private static int sumColorComponent(int component, int greyLevel)
         {
             //component + grey level
-            int componentSum = value1 + value2;
+            int componentSum = component + greyLevel;
             //keep into bounds 0, 255
             if (componentSum < 0)
             {
