@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-// Form própria de Menu
 namespace blacknotepad
 {
     public partial class Form1 : Form
@@ -25,8 +24,8 @@ namespace blacknotepad
                 // has a selection.
                 defaultHighlightMenu.Enabled = false;
                 caseSensitiveHighlightMenu.Enabled = false;
-                Color frontMarkColor = (Color)savedSettings.LastFront;
-                Color backMarkColor = (Color)savedSettings.LastBack;
+                Color frontMarkColor = savedSettings.LastFront;
+                Color backMarkColor = savedSettings.LastBack;
                 invertHighlightMenu.Image = getMarkMenuImage(frontMarkColor, backMarkColor);
                 // The colour preview items use white as their second colour, matching how a fixed
                 // colour is applied when highlighting.
@@ -44,11 +43,11 @@ namespace blacknotepad
             }
             catch { }
         }
-        private Color getHighlightBackColor(object HighlightEnumObject)
+        private Color getHighlightBackColor(object highlightTag)
         {
             // Throws on a null or non-enum argument. Values other than Red, Green and Blue give
             // white.
-            HighlightEnum highlightEnum = (HighlightEnum)HighlightEnumObject;
+            HighlightEnum highlightEnum = (HighlightEnum)highlightTag;
             Color backMarkColor = Color.White;
             switch (highlightEnum)
             {
@@ -75,7 +74,7 @@ namespace blacknotepad
                         if (item.Tag is HighlightEnum)
                         {
                             // Marks in red the mode stored in highlightEnumInt.
-                            item.BackgroundImage = (int)item.Tag == savedSettings.highlightEnumInt ? (Image)TabClass.ctxMenuBackImage(item as ToolStripMenuItem, Color.Red, null) : null;
+                            item.BackgroundImage = (int)item.Tag == savedSettings.highlightEnumInt ? TabClass.ctxMenuBackImage(item as ToolStripMenuItem, Color.Red, null) : null;
                         }
                     }
                 }
@@ -86,7 +85,7 @@ namespace blacknotepad
         {
             try
             {
-                await Form1.awaitTaskYieldAsync();
+                await awaitTaskYieldAsync();
                 lbMessage.Text = "";
                 if (e.ClickedItem is ToolStripSeparator)
                 {
@@ -98,7 +97,7 @@ namespace blacknotepad
                 {
                     savedSettings.highlightEnumInt = (int)e.ClickedItem.Tag;
                     savedSettings.Save();
-                    actionMessage(e.ClickedItem.OwnerItem.Text + Form1.menuSepa + e.ClickedItem.Text, null, null);
+                    actionMessage(e.ClickedItem.OwnerItem.Text + menuSepa + e.ClickedItem.Text, null, null);
                     return;
                 }
                 RichTextBox textBox = getCurrentTextBox();
@@ -120,12 +119,12 @@ namespace blacknotepad
                 {
                     // Resetting the whole text drops all formatting, which clears every highlight.
                     // It also restarts the colour rotation.
-                    string finText = textBox.Text;
+                    string text = textBox.Text;
                     textBox.Clear();
-                    textBox.Text = finText;
+                    textBox.Text = text;
                     currentHighlightEnum = HighlightEnum.Red;
                     textBox.Select(textBoxSelectionStart, 0);
-                    actionMessage(e.ClickedItem.OwnerItem.Text + Form1.menuSepa + e.ClickedItem.Text, null, null);
+                    actionMessage(e.ClickedItem.OwnerItem.Text + menuSepa + e.ClickedItem.Text, null, null);
                 }
                 else if (e.ClickedItem == defaultHighlightMenu || e.ClickedItem == caseSensitiveHighlightMenu)
                 {
@@ -136,51 +135,51 @@ namespace blacknotepad
                         return;
                     }
                     string searchString = (e.ClickedItem == defaultHighlightMenu) ? textBox.SelectedText.ToLower() : textBox.SelectedText;
-                    string textString = (e.ClickedItem == defaultHighlightMenu) ? textBox.Text.ToLower() : textBox.Text; ;
+                    string textString = (e.ClickedItem == defaultHighlightMenu) ? textBox.Text.ToLower() : textBox.Text;
                     int index = 0;
                     int startIndex = 0;
                     int searchStringLength = searchString.Length;
                     int markNumber = 0;
-                    Color backMarkColor = savedSettings.LastBack;
-                    Color frontMarkColor = savedSettings.LastFront;
+                    Color textColor = savedSettings.LastBack;
+                    Color highlightColor = savedSettings.LastFront;
                     // Mode 1000 is the automatic rotation: each run takes the next colour,
                     // wrapping back to Invert after index 6.
-                    if (savedSettings.highlightEnumInt == 1000)
+                    if (savedSettings.highlightEnumInt == (int)HighlightEnum.Auto)
                     {
-                        backMarkColor = (Color)Color.White;
+                        textColor = Color.White;
                         switch (currentHighlightEnum)
                         {
                             case HighlightEnum.Invert:
-                                frontMarkColor = Color.FromArgb(70, 40, 0);
+                                highlightColor = Color.FromArgb(70, 40, 0);
                                 break;
                             case HighlightEnum.Red:
                             case HighlightEnum.Green:
                             case HighlightEnum.Blue:
-                                frontMarkColor = getHighlightBackColor(currentHighlightEnum);
+                                highlightColor = getHighlightBackColor(currentHighlightEnum);
                                 break;
                             case HighlightEnum.Color1:
-                                frontMarkColor = Color.FromArgb(75, 75, 0);
+                                highlightColor = Color.FromArgb(75, 75, 0);
                                 break;
                             case HighlightEnum.Color2:
-                                frontMarkColor = Color.FromArgb(75, 0, 75);
+                                highlightColor = Color.FromArgb(75, 0, 75);
                                 break;
                             case HighlightEnum.Color3:
-                                frontMarkColor = Color.FromArgb(0, 75, 75);
+                                highlightColor = Color.FromArgb(0, 75, 75);
                                 break;
                             default:
-                                frontMarkColor = Color.DarkGoldenrod;
+                                highlightColor = Color.DarkGoldenrod;
                                 break;
                         }
                         currentHighlightEnum = (HighlightEnum)((int)currentHighlightEnum + 1);
-                        if ((int)currentHighlightEnum >= 7)
+                        if (currentHighlightEnum >= HighlightEnum.NotUsed)
                         {
                             currentHighlightEnum = HighlightEnum.Invert;
                         }
                     }
-                    else if (savedSettings.highlightEnumInt != 0)
+                    else if (savedSettings.highlightEnumInt != (int)HighlightEnum.Invert)
                     {
-                        backMarkColor = Color.White;
-                        frontMarkColor = getHighlightBackColor(savedSettings.highlightEnumInt);
+                        textColor = Color.White;
+                        highlightColor = getHighlightBackColor(savedSettings.highlightEnumInt);
                     }
                     lbCursorPos.Text = "";
                     setUiEnabled(false);
@@ -192,8 +191,8 @@ namespace blacknotepad
                     while ((index = textString.IndexOf(searchString, startIndex, StringComparison.Ordinal)) >= 0)
                     {
                         textBox.Select(index, searchStringLength);
-                        textBox.SelectionColor = backMarkColor;
-                        textBox.SelectionBackColor = frontMarkColor;
+                        textBox.SelectionColor = textColor;
+                        textBox.SelectionBackColor = highlightColor;
                         startIndex = index + searchStringLength;
                         markNumber++;
                         int foundLine = textBox.GetLineFromCharIndex(index);
@@ -203,8 +202,7 @@ namespace blacknotepad
                         // Lets the status labels repaint while the loop runs, and the key state is
                         // polled so Esc can stop a long highlight run.
                         Application.DoEvents();
-                        // VK_ESCAPE KeyDown?
-                        if ((GetAsyncKeyState(27) & KEY_IS_DOWN) != 0)
+                        if ((GetAsyncKeyState((int)Keys.Escape) & KEY_IS_DOWN) != 0)
                         {
                             escPressed = true;
                             break;
@@ -222,7 +220,7 @@ namespace blacknotepad
                     }
                     else
                     {
-                        actionMessage(e.ClickedItem.OwnerItem.Text + Form1.menuSepa + e.ClickedItem.Text + " [" + markNumber.ToString() + "]", null, null);
+                        actionMessage(e.ClickedItem.OwnerItem.Text + menuSepa + e.ClickedItem.Text + " [" + markNumber.ToString() + "]", null, null);
                     }
                     lbCursorPos.Text = "";
                 }

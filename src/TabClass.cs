@@ -364,7 +364,7 @@ namespace blacknotepad
         public static bool fileOpenEscChecker()
         {
             Application.DoEvents();
-            return (Form1.GetAsyncKeyState(27) & Form1.KEY_IS_DOWN) != 0;
+            return (Form1.GetAsyncKeyState((int)Keys.Escape) & Form1.KEY_IS_DOWN) != 0;
         }
 
         /// <summary>
