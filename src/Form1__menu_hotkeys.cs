@@ -4,12 +4,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-// Form própria de Menu
 namespace blacknotepad
 {
     public partial class Form1 : Form
     {
-        // Seção: Outros/Gyorsbillentyűk
         private void hotkeysOthersMainMenu_DropDownOpening(object sender, EventArgs e)
         {
             try
@@ -29,7 +27,7 @@ namespace blacknotepad
                 {
                     return;
                 }
-                await Form1.awaitTaskYieldAsync();
+                await awaitTaskYieldAsync();
                 if (e.ClickedItem == enableHotkeysHotkeysMenu)
                 {
                     savedSettings.enableShortcutKey = !savedSettings.enableShortcutKey;
@@ -49,21 +47,21 @@ namespace blacknotepad
                             getMenuItemsList(i, itemList);
                         }
                     }
-                    Dictionary<string, string> pair = new Dictionary<string, string>();
+                    Dictionary<string, string> keyByMenuPath = new Dictionary<string, string>();
                     KeysConverter kc = new KeysConverter();
                     foreach (ToolStripMenuItem item in itemList)
                     {
                         string linkText = "";
-                        List<ToolStripItem> tsi = new List<ToolStripItem>();
-                        tsi.Add(item);
+                        List<ToolStripItem> menuPath = new List<ToolStripItem>();
+                        menuPath.Add(item);
                         // Walks up to the top menu to build the full path text, such as "File >
                         // Open".
-                        while (tsi.Last().OwnerItem != null)
+                        while (menuPath.Last().OwnerItem != null)
                         {
-                            tsi.Add(tsi.Last().OwnerItem);
+                            menuPath.Add(menuPath.Last().OwnerItem);
                         }
-                        tsi.Reverse();
-                        foreach (ToolStripItem t in tsi)
+                        menuPath.Reverse();
+                        foreach (ToolStripItem t in menuPath)
                         {
                             string itemText = t.Text;
                             if (t == undoMainMenu)
@@ -85,49 +83,49 @@ namespace blacknotepad
                                 itemText = LangClass.getTextFromDict("FindPrevious");
                             }
                             linkText += itemText;
-                            if (tsi.Last() != t)
+                            if (menuPath.Last() != t)
                             {
-                                linkText += Form1.menuSepa;
+                                linkText += menuSepa;
                             }
                         }
-                        string keyText = kc.ConvertToString(item.ShortcutKeys).Replace("+", Form1.hotkeySepa);
+                        string keyText = kc.ConvertToString(item.ShortcutKeys).Replace("+", hotkeySepa);
                         // Add throws if two items build the same path. The catch below then
                         // reports it and nothing is shown.
-                        pair.Add(linkText, keyText);
+                        keyByMenuPath.Add(linkText, keyText);
                     }
                     StringBuilder stringBuilder = new StringBuilder();
-                    foreach (var p in pair)
+                    foreach (var p in keyByMenuPath)
                     {
                         if (e.ClickedItem == listByHotkeysHotkeysMenu)
                         {
                             stringBuilder.Append(p.Value);
-                            stringBuilder.Append(Form1.segmentSepa);
+                            stringBuilder.Append(segmentSepa);
                             stringBuilder.Append(p.Key);
                         }
                         else
                         {
                             stringBuilder.Append(p.Key);
-                            stringBuilder.Append(Form1.segmentSepa);
+                            stringBuilder.Append(segmentSepa);
                             stringBuilder.Append(p.Value);
                         }
                         stringBuilder.Append(Environment.NewLine);
                     }
-                    string finText = stringBuilder.ToString();
+                    string listText = stringBuilder.ToString();
                     if (e.ClickedItem == listByMenuHotkeysMenu)
                     {
-                        finText = postForMenu(finText);
+                        listText = postForMenu(listText);
                     }
                     else
                     {
-                        finText = postForHotkey(finText);
+                        listText = postForHotkey(listText);
                     }
-                    string finAlert = Environment.NewLine + Environment.NewLine + Environment.NewLine + LangClass.getTextFromDict("Copyinfotoclipboard");
-                    FormMessage fm = new FormMessage(hotkeysOthersMainMenu.Text, finText + finAlert, true, this);
+                    string copyPrompt = Environment.NewLine + Environment.NewLine + Environment.NewLine + LangClass.getTextFromDict("Copyinfotoclipboard");
+                    FormMessage fm = new FormMessage(hotkeysOthersMainMenu.Text, listText + copyPrompt, true, this);
                     fm.ShowDialog(this);
                     // The text is copied only on Yes, and without the trailing prompt.
                     if (fm.DialogResult == DialogResult.Yes)
                     {
-                        Clipboard.SetText(finText);
+                        Clipboard.SetText(listText);
                     }
                 }
                 actionMessage(e.ClickedItem.OwnerItem.Text + ": " + e.ClickedItem.Text, null, null);
@@ -142,37 +140,30 @@ namespace blacknotepad
             // Splitting on both CR and LF with empty entries removed gives one entry per line.
             string[] textArray = text.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             List<string> textList = new List<string>();
-            KeysConverter kc = new KeysConverter(); Keys k;
-            string ctrl;
-            {
-                // Reads the localised Control name from KeysConverter's text for the Control key.
-                ctrl = kc.ConvertToString(Keys.Control).Split('+')[0];
-            }
-            string shift;
-            {
-                k = Keys.Shift;
-                shift = k.ToString();
-            }
-            string check;
+            KeysConverter kc = new KeysConverter();
+            // Reads the localised Control name from KeysConverter's text for the Control key.
+            string ctrl = kc.ConvertToString(Keys.Control).Split('+')[0];
+            string shift = Keys.Shift.ToString();
+            string prefix;
             // Groups are built in this order: Ctrl+letter, Ctrl+Shift+letter, Ctrl+Shift+F1 up to
             // the memo count, then the other Ctrl+Shift keys, then all the rest. A single space
             // separates the groups.
             for (char c = 'A'; c <= 'Z'; c++)
             {
-                check = ctrl + hotkeySepa + c + segmentSepa;
-                checkStartsWith(check, textArray, textList);
+                prefix = ctrl + hotkeySepa + c + segmentSepa;
+                checkStartsWith(prefix, textArray, textList);
             }
             textList.Add(" ");
             for (char c = 'A'; c <= 'Z'; c++)
             {
-                check = ctrl + hotkeySepa + shift + hotkeySepa + c + segmentSepa;
-                checkStartsWith(check, textArray, textList);
+                prefix = ctrl + hotkeySepa + shift + hotkeySepa + c + segmentSepa;
+                checkStartsWith(prefix, textArray, textList);
             }
             textList.Add(" ");
-            for (int i = 1; i <= Form1.textMemoCount; i++)
+            for (int i = 1; i <= textMemoCount; i++)
             {
-                check = ctrl + hotkeySepa + shift + " + F" + i.ToString() + segmentSepa;
-                checkStartsWith(check, textArray, textList);
+                prefix = ctrl + hotkeySepa + shift + hotkeySepa + "F" + i.ToString() + segmentSepa;
+                checkStartsWith(prefix, textArray, textList);
             }
             textList.Add(" ");
             // Takes one more Ctrl+Shift line for each non-empty entry, so every one of them is
@@ -181,8 +172,8 @@ namespace blacknotepad
             {
                 if (!string.IsNullOrEmpty(t))
                 {
-                    check = ctrl + hotkeySepa + shift;
-                    checkStartsWith(check, textArray, textList);
+                    prefix = ctrl + hotkeySepa + shift;
+                    checkStartsWith(prefix, textArray, textList);
                 }
             }
             textList.Add(" ");
