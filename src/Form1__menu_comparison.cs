@@ -3,12 +3,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-// Form própria de Menu
 namespace blacknotepad
 {
     public partial class Form1 : Form
     {
-        // Seção: Comparar - Menu
         private void comparisonMainMenu_DropDownOpening(object sender, EventArgs e)
         {
             try
@@ -44,10 +42,10 @@ namespace blacknotepad
                     {
                         // A non-null Tag marks the mode used last; it is set when a comparison
                         // finishes.
-                        item.BackgroundImage = (Image)TabClass.ctxMenuBackImage((ToolStripMenuItem)item, Color.Red, null);
+                        item.BackgroundImage = TabClass.ctxMenuBackImage((ToolStripMenuItem)item, Color.Red, null);
                     }
                 }
-                if (savedSettings.enableMenuIcons && savedSettings.menuIconType == 1)
+                if (savedSettings.enableMenuIcons && savedSettings.menuIconType == (int)MenuIconEnum.Letter)
                 {
                     setSubMenuIcons(comparisonMainMenu);
                 }
@@ -59,7 +57,7 @@ namespace blacknotepad
             try
             {
                 // Lets the menu close before the selection and the tab texts are read.
-                await Form1.awaitTaskYieldAsync();
+                await awaitTaskYieldAsync();
                 lbMessage.Text = "";
                 if (e.ClickedItem is ToolStripSeparator)
                 {
@@ -76,10 +74,10 @@ namespace blacknotepad
                 }
                 // Built before the selection check so the "no selection" message can name the menu
                 // path.
-                string logDefaultText = selectedMainMenu.Text + Form1.menuSepa + comparisonMainMenu.Text + Form1.menuSepa + e.ClickedItem.Text;
+                string menuPathText = selectedMainMenu.Text + menuSepa + comparisonMainMenu.Text + menuSepa + e.ClickedItem.Text;
                 if (string.IsNullOrEmpty(targetBox.SelectedText))
                 {
-                    showNoTextSelected(logDefaultText);
+                    showNoTextSelected(menuPathText);
                     return;
                 }
                 string searchString = targetBox.SelectedText;
@@ -114,8 +112,8 @@ namespace blacknotepad
                         }
                         // Tab strip items hold their tabList index in Tag. Items without a Tag are
                         // skipped.
-                        int j = (int)item.Tag;
-                        TabStruct ts = TabClass.tabList[j];
+                        int tabIndex = (int)item.Tag;
+                        TabStruct ts = TabClass.tabList[tabIndex];
                         if (string.IsNullOrEmpty(ts.textBox.Text))
                         {
                             continue;
@@ -148,13 +146,13 @@ namespace blacknotepad
                         {
                             // The source tab is always listed when it is non-empty, and it is
                             // marked by Name so it is drawn in red.
-                            m.Name = Form1.baseText;
+                            m.Name = baseText;
                         }
                         else if (foundString == searchString)
                         {
                             // Tabs whose whole folded text equals the folded selection get a
                             // second marker.
-                            m.Name = Form1.sameText;
+                            m.Name = sameText;
                         }
                         resultsComparisonMenu.DropDownItems.Add(m);
                     }
@@ -170,9 +168,9 @@ namespace blacknotepad
                 e.ClickedItem.Tag = "Cica";
                 // The source tab is not counted as a result. For example, three entries give two
                 // matches.
-                int resultInt = resultsComparisonMenu.DropDownItems.Count - 1;
-                if (resultInt < 0) { resultInt = 0; }
-                if (resultInt == 0)
+                int matchCount = resultsComparisonMenu.DropDownItems.Count - 1;
+                if (matchCount < 0) { matchCount = 0; }
+                if (matchCount == 0)
                 {
                     lbMessage.Text = LangClass.getTextFromDict("Notfound");
                     return;
@@ -180,7 +178,7 @@ namespace blacknotepad
                 toolStripComparison.Visible = true;
                 toolStripComparison.ShowDropDown();
                 // Shows "total tabs / matching tabs", such as [5 / 2].
-                actionMessage(logDefaultText + " [" + tabMenuStrip.Items.Count.ToString() + openRecentFilesNumberSeparator + resultInt.ToString() + "]", null, null);
+                actionMessage(menuPathText + " [" + tabMenuStrip.Items.Count.ToString() + openRecentFilesNumberSeparator + matchCount.ToString() + "]", null, null);
             }
             catch (Exception ex)
             {
@@ -225,9 +223,9 @@ namespace blacknotepad
                 {
                     // Captions and icons are refreshed from the live tabs because a tab may have
                     // been renamed since the comparison.
-                    int tablistInt = (int)item.Tag;
-                    item.Text = TabClass.tabList[tablistInt].menuItem.Text;
-                    item.Image = TabClass.tabList[tablistInt].menuItem.Image;
+                    int tabIndex = (int)item.Tag;
+                    item.Text = TabClass.tabList[tabIndex].menuItem.Text;
+                    item.Image = TabClass.tabList[tabIndex].menuItem.Image;
                 }
             }
             catch { }
@@ -240,13 +238,13 @@ namespace blacknotepad
                 {
                     if (!string.IsNullOrWhiteSpace(item.Name))
                     {
-                        if (item.Name == Form1.baseText)
+                        if (item.Name == baseText)
                         {
-                            item.BackgroundImage = (Image)TabClass.ctxMenuBackImage(item, Color.Red, null);
+                            item.BackgroundImage = TabClass.ctxMenuBackImage(item, Color.Red, null);
                         }
-                        else if (item.Name == Form1.sameText)
+                        else if (item.Name == sameText)
                         {
-                            item.BackgroundImage = (Image)TabClass.ctxMenuBackImage(item, this.ForeColor, null);
+                            item.BackgroundImage = TabClass.ctxMenuBackImage(item, this.ForeColor, null);
                         }
                         else
                         {
@@ -265,9 +263,9 @@ namespace blacknotepad
                 {
                     return;
                 }
-                await Form1.awaitTaskYieldAsync();
-                int tablistInt = (int)e.ClickedItem.Tag;
-                TabStruct ts = TabClass.tabList[tablistInt];
+                await awaitTaskYieldAsync();
+                int tabIndex = (int)e.ClickedItem.Tag;
+                TabStruct ts = TabClass.tabList[tabIndex];
                 // The tab may have been closed since the comparison ran. It is kept in tabList but
                 // marked removed.
                 if (ts.removed)
@@ -275,7 +273,7 @@ namespace blacknotepad
                     lbMessage.Text = LangClass.getTextFromDict("Notfound");
                     return;
                 }
-                actionMessage(selectedMainMenu.Text + Form1.menuSepa + comparisonMainMenu.Text + Form1.menuSepa + resultsComparisonMenu.Text + Form1.menuSepa + e.ClickedItem.Text, null, null);
+                actionMessage(selectedMainMenu.Text + menuSepa + comparisonMainMenu.Text + menuSepa + resultsComparisonMenu.Text + menuSepa + e.ClickedItem.Text, null, null);
                 ts.menuItem.PerformClick();
             }
             catch (Exception ex)

@@ -6,12 +6,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-// Form própria de Menu
 namespace blacknotepad
 {
     public partial class Form1 : Form
     {
-        // Carrega a lista de Últimos Arquivos abertos
         private void openRecentFilesMainMenu_DropDownOpening(object sender, EventArgs e)
         {
             // Rebuilds the recent-files submenu each time it opens, listing only paths in the
@@ -41,8 +39,7 @@ namespace blacknotepad
                         ToolStripMenuItem m = new ToolStripMenuItem();
                         if (savedSettings.fileListNameOnly)
                         {
-                            string fn = Path.GetFileName(fp);
-                            m.Text = TabClass.cutFileName(fn, true);
+                            m.Text = TabClass.cutFileName(Path.GetFileName(fp), true);
                         }
                         else
                         {
@@ -90,7 +87,7 @@ namespace blacknotepad
                     // Marks recent files that are also in the last-closed list.
                     if (savedSettings.closedItems.Contains(m.Tag.ToString()))
                     {
-                        m.BackgroundImage = (Image)TabClass.ctxMenuBackImage(m, this.ForeColor, null);
+                        m.BackgroundImage = TabClass.ctxMenuBackImage(m, this.ForeColor, null);
                     }
                 }
             }
@@ -164,8 +161,8 @@ namespace blacknotepad
                     return;
                 }
                 // Lets the menu close and repaint before the files are opened.
-                await Form1.awaitTaskYieldAsync();
-                string clickedFileName = e.ClickedItem.Tag.ToString();
+                await awaitTaskYieldAsync();
+                string clickedFilePath = e.ClickedItem.Tag.ToString();
                 List<string> recentFilesList = openRecentFilesMainMenu.Tag as List<string>;
                 List<string> openedFilesList = new List<string>();
                 List<string> triedOpenFilesList = new List<string>();
@@ -191,7 +188,7 @@ namespace blacknotepad
                         }
                         // The loop stops only here, so a click on the last row opens the whole
                         // list.
-                        if (clickedFileName == fp)
+                        if (clickedFilePath == fp)
                         {
                             break;
                         }
