@@ -1727,7 +1727,7 @@ namespace blacknotepad {
             this.optionsMainMenu.Name = "optionsMainMenu";
             this.optionsMainMenu.Size = new System.Drawing.Size(256, 26);
             this.optionsMainMenu.Text = "Options";
-            this.optionsMainMenu.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.onOffMainMenu_DropDownItemClicked);
+            this.optionsMainMenu.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.optionsMainMenu_DropDownItemClicked);
             //
             // alwaysOnTopMainMenu
             //

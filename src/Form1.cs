@@ -343,7 +343,7 @@ namespace blacknotepad
 
 		DateTime lastTickTime = DateTime.Now;
 
-		TimeSpan nextTickTime = new TimeSpan(0, 0, 0, 0, 222);
+		TimeSpan minTickInterval = new TimeSpan(0, 0, 0, 0, 222);
 
 		/// <summary>
 		/// If enable = true, then ignore savedSettings.actionTick.
@@ -351,7 +351,7 @@ namespace blacknotepad
 		public void tick(bool enable = false)
 		{
 			// ha tul gyorsan lefekszik, akkor ugy csinaljon, mintha lefekvese lenne.
-			if (DateTime.Now - lastTickTime < nextTickTime) {
+			if (DateTime.Now - lastTickTime < minTickInterval) {
 				lastTickTime = DateTime.Now;
 				return;
 			}
@@ -372,7 +372,7 @@ namespace blacknotepad
 
 		#endregion
 		#region OPTIONS MENU
-		private async void onOffMainMenu_DropDownItemClicked(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
+		private async void optionsMainMenu_DropDownItemClicked(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
 		{
 			try {
 				if ((e.ClickedItem is ToolStripMenuItem) == false) {
@@ -477,7 +477,7 @@ namespace blacknotepad
 				if (tb.Text.Contains("\n") == false) {
 					return;
 				}
-				if (tabStruct.newLine == NewLineEnum.Macintosh && savedSettings.SaveAsEnum != 0) {
+				if (tabStruct.newLine == NewLineEnum.Macintosh && savedSettings.SaveAsEnum != (int)SaveAsEnum.MacStyle) {
 					return;
 				}
 
@@ -486,7 +486,7 @@ namespace blacknotepad
 				// checks it against the current tab before writing it back.
 				eolMainMenu.Tag = tabStruct;
 
-				macMainMenu.Enabled = savedSettings.SaveAsEnum == 0;
+				macMainMenu.Enabled = savedSettings.SaveAsEnum == (int)SaveAsEnum.MacStyle;
 
 				foreach (ToolStripMenuItem item in eolMainMenu.DropDownItems) {
 					item.Checked = (NewLineEnum)item.Tag == tabStruct.newLine;
@@ -519,9 +519,7 @@ namespace blacknotepad
 				TabClass.tabList[index] = tabStruct;
 
 
-				string sep = LangClass.getTextFromDict("EolText") + " ";
-
-				actionMessage(sep + e.ClickedItem.Text);
+				actionMessage(LangClass.getTextFromDict("EolText") + " " + e.ClickedItem.Text);
 
 			} catch (Exception ex) {
 				TabClass.ExceptionTextOut(ex);
@@ -638,9 +636,9 @@ namespace blacknotepad
 				var sb = new StringBuilder(selText.Length * 2);
 				var lines = selText.Split(new char[] { '\n' });
 
-				DateTime currentDateTime = DateTime.MinValue;
+				DateTime nextProgressTime = DateTime.MinValue;
 				if (selText.Length < 987654) {
-					currentDateTime = DateTime.Now + TimeSpan.FromMilliseconds(345);
+					nextProgressTime = DateTime.Now + TimeSpan.FromMilliseconds(345);
 				}
 
 				string message = LangClass.getTextFromDict("PressESC");
@@ -662,15 +660,15 @@ namespace blacknotepad
 					// Progress is redrawn and ESC is polled at most every 100 ms. Selections of
 					// 987654 characters or more start with MinValue, so the first line already
 					// updates; smaller ones wait 345 ms before the first update.
-					if (currentDateTime < DateTime.Now) {
-						currentDateTime = DateTime.Now + TimeSpan.FromMilliseconds(100);
+					if (nextProgressTime < DateTime.Now) {
+						nextProgressTime = DateTime.Now + TimeSpan.FromMilliseconds(100);
 
-						float counting = ((float)counter / (float)count) * 100;
-						lbMessage.Text = message +" [" + counting.ToString("N0") + "%]";
+						float percent = ((float)counter / count) * 100;
+						lbMessage.Text = message +" [" + percent.ToString("N0") + "%]";
 
 						Application.DoEvents();
 
-						if ((GetAsyncKeyState(27) & KEY_IS_DOWN) != 0) {
+						if ((GetAsyncKeyState((int)Keys.Escape) & KEY_IS_DOWN) != 0) {
 							lbMessage.Text = LangClass.getTextFromDict("Stopped");
 							// Returning here leaves the selection untouched. The finally block
 							// still unlocks the window and re-enables the UI.
@@ -735,7 +733,7 @@ namespace blacknotepad
 					insertDeleteFirst(false, "cica", true);
 
 				} else if (e.ClickedItem == deleteFirstMainMenu) {
-					// Deleting the first character ignores insertText. Only the action flag and
+					// Deleting the first character ignores insertText. Only the insert flag and
 					// deleteLast choose the operation.
 					insertDeleteFirst(false, " ", false);
 
@@ -796,7 +794,7 @@ namespace blacknotepad
 		/// <summary>
 		/// False = remove; true = add
 		/// </summary>
-		private void insertDeleteFirst(bool action, string insertText = " ", bool deleteLast = false)
+		private void insertDeleteFirst(bool insert, string insertText = " ", bool deleteLast = false)
 		{
 			try {
 				RichTextBox tb = getCurrentTextBox();
@@ -824,8 +822,8 @@ namespace blacknotepad
 
 				for (int i = 0; i < count; i++) {
 					// ha torles; es ugres; de ez nem a ures sor torlese a feladat
-					if ((action == false && string.IsNullOrEmpty(lines[i]))
-						|| (action && savedSettings.ignoreEmptyLines && string.IsNullOrWhiteSpace(lines[i]))) {
+					if ((insert == false && string.IsNullOrEmpty(lines[i]))
+						|| (insert && savedSettings.ignoreEmptyLines && string.IsNullOrWhiteSpace(lines[i]))) {
 						continue;
 					}
 
@@ -840,7 +838,7 @@ namespace blacknotepad
 					}
 
 
-					if (action) {
+					if (insert) {
 						if (savedSettings.insertBefore) {
 							lines[i] = insertText + lines[i];
 						} else {
@@ -885,7 +883,7 @@ namespace blacknotepad
 
 				restorePos(tb.Handle);
 
-				if (action) {
+				if (insert) {
 					if (insertText == " ") {
 						actionMessage(insertFirstMainMenu.Text);
 					} else {
@@ -1046,7 +1044,7 @@ namespace blacknotepad
 				StringBuilder sb = new StringBuilder(tb.Text.Length * 2);
 				var lines = tb.Text.Split(new char[] { '\n' });
 
-				if (savedSettings.addNumberFormat == 0) {
+				if (savedSettings.addNumberFormat == (int)AddNumberFormatEnum.Default) {
 					for (int i = 0; i < lines.Count(); i++) {
 						sb.Append(Convert.ToString(i + savedSettings.addNumberStart));
 						sb.Append(tbAddNumber.Text);
@@ -1055,32 +1053,32 @@ namespace blacknotepad
 					}
 
 				} else {
-					char zerochar = ' ';
-					if (savedSettings.addNumberFormat == 1) {
-						zerochar = '0';
+					char padChar = ' ';
+					if (savedSettings.addNumberFormat == (int)AddNumberFormatEnum.Format0) {
+						padChar = '0';
 					}
 
-					List<string> maxlenght = new List<string>();
+					List<string> padStrings = new List<string>();
 					// The padding width is the digit count of the largest number. With start 1 and
 					// 120 lines it is 3 ("120"); with start 0 the largest is 119, which is also 3
 					// digits.
-					int maximumLenght = lines.Count().ToString().Length;
+					int numberWidth = lines.Count().ToString().Length;
 					if (savedSettings.addNumberStart == 0) {
-						maximumLenght = (lines.Count() - 1).ToString().Length;
+						numberWidth = (lines.Count() - 1).ToString().Length;
 					}
 
-					// maxlenght[k] after the reverse holds (width - k) pad characters, so indexing
+					// padStrings[k] after the reverse holds (width - k) pad characters, so indexing
 					// by the number's digit count pads it to the full width. For example, "7" with
 					// width 3 gets two pad characters.
-					for (int i = 0; i < maximumLenght + 1; i++) {
-						maxlenght.Add(new string(zerochar, i));
+					for (int i = 0; i < numberWidth + 1; i++) {
+						padStrings.Add(new string(padChar, i));
 					}
-					maxlenght.Reverse();
+					padStrings.Reverse();
 
 					for (int i = 0; i < lines.Count(); i++) {
 						string number = Convert.ToString(i + savedSettings.addNumberStart);
 
-						sb.Append(maxlenght[number.Length]);
+						sb.Append(padStrings[number.Length]);
 						sb.Append(number);
 						sb.Append(tbAddNumber.Text);
 						sb.Append(lines[i]);
@@ -1110,9 +1108,9 @@ namespace blacknotepad
 		private void addLineNumberMainMenu_DropDownOpening(object sender, EventArgs e)
 		{
 			try {
-				formatDefaultMainMenu.Checked = savedSettings.addNumberFormat == 0;
-				format0MainMenu.Checked = savedSettings.addNumberFormat == 1;
-				formatSpaceMainMenu.Checked = savedSettings.addNumberFormat == 2;
+				formatDefaultMainMenu.Checked = savedSettings.addNumberFormat == (int)AddNumberFormatEnum.Default;
+				format0MainMenu.Checked = savedSettings.addNumberFormat == (int)AddNumberFormatEnum.Format0;
+				formatSpaceMainMenu.Checked = savedSettings.addNumberFormat == (int)AddNumberFormatEnum.FormatSpace;
 
 				start0MainMenu.Checked = savedSettings.addNumberStart == 0;
 				start1MainMenu.Checked = !start0MainMenu.Checked;
@@ -1133,13 +1131,13 @@ namespace blacknotepad
 				await awaitTaskYieldAsync();
 
 				if (e.ClickedItem == formatDefaultMainMenu) {
-					savedSettings.addNumberFormat = 0;
+					savedSettings.addNumberFormat = (int)AddNumberFormatEnum.Default;
 
 				} else if (e.ClickedItem == format0MainMenu) {
-					savedSettings.addNumberFormat = 1;
+					savedSettings.addNumberFormat = (int)AddNumberFormatEnum.Format0;
 
 				} else if (e.ClickedItem == formatSpaceMainMenu) {
-					savedSettings.addNumberFormat = 2;
+					savedSettings.addNumberFormat = (int)AddNumberFormatEnum.FormatSpace;
 
 				} else if (e.ClickedItem == start0MainMenu) {
 					savedSettings.addNumberStart = 0;

@@ -26,7 +26,7 @@ namespace blacknotepad
         public static int textMemoCount = 10;
         public static int maxTextLengthDefault = 10000000;
         private bool enableDuplicatePath = false;
-        private DateTime dateTimeOptions = DateTime.MinValue;
+        private DateTime viewMenuClosedTime = DateTime.MinValue;
         private HighlightEnum currentHighlightEnum = HighlightEnum.Red;
         #endregion
 

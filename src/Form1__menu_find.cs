@@ -177,7 +177,7 @@ namespace blacknotepad
                 }
                 if (string.IsNullOrEmpty(textBox.SelectedText))
                 {
-                    showNoTextSelected(selectedMainMenu.Text + Form1.menuSepa + searchTextMainMenu.Text);
+                    showNoTextSelected(selectedMainMenu.Text + menuSepa + searchTextMainMenu.Text);
                     return;
                 }
                 // Very long selections are not put into the find box.
@@ -210,18 +210,18 @@ namespace blacknotepad
         /// The number of exact (ordinal, case-sensitive) matches that do not overlap, as
         /// string.Replace replaces them. For example, "aa" in "aaaa" counts 2.
         /// </summary>
-        public static int getFoundItemCount(string text, string findText)
+        public static int getFoundItemCount(string text, string searchString)
         {
-            if (string.IsNullOrEmpty(text) || string.IsNullOrEmpty(findText))
+            if (string.IsNullOrEmpty(text) || string.IsNullOrEmpty(searchString))
             {
                 return 0;
             }
             int count = 0;
             int index = 0;
-            while ((index = text.IndexOf(findText, index, StringComparison.Ordinal)) >= 0)
+            while ((index = text.IndexOf(searchString, index, StringComparison.Ordinal)) >= 0)
             {
                 count++;
-                index += findText.Length;
+                index += searchString.Length;
             }
             return count;
         }

@@ -19,7 +19,7 @@ namespace blacknotepad
             var sourceLines = text.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             var destLines = new List<String>();
             var topMenu = new List<string>();
-            var idx = 0;
+            var topMenuIndex = 0;
             foreach (ToolStripItem tsi in mainMenuStrip.Items)
             {
                 if ((tsi is ToolStripMenuItem) && ((ToolStripMenuItem)tsi).HasDropDownItems)
@@ -31,21 +31,21 @@ namespace blacknotepad
             topMenu.Remove(viewMainMenu.Text);
             foreach (var item in sourceLines)
             {
-                if (idx >= 0)
+                if (topMenuIndex >= 0)
                 {
                     // Once a line with the separator starts with something other than the current
                     // top-level caption, a blank line is added and the next caption becomes
                     // current, so groups must appear in the same order as the menu strip. Running
                     // past the last caption throws.
-                    if (item.Contains(menuSepa) && (!item.StartsWith(topMenu[idx], StringComparison.Ordinal)))
+                    if (item.Contains(menuSepa) && (!item.StartsWith(topMenu[topMenuIndex], StringComparison.Ordinal)))
                     {
                         destLines.Add(" ");
-                        idx++;
+                        topMenuIndex++;
                     }
                     else if (!item.Contains(menuSepa))
                     {
                         destLines.Add(" ");
-                        idx = -1;
+                        topMenuIndex = -1;
                     }
                 }
                 destLines.Add(item);
@@ -61,15 +61,13 @@ namespace blacknotepad
         private void getMenuItemsList(ToolStripItem toolStripItem, List<ToolStripMenuItem> hotkeyMenuItemsList)
         {
             ToolStripMenuItem toolStripMenuItem = toolStripItem as ToolStripMenuItem;
-            Keys keyShortCut = toolStripMenuItem.ShortcutKeys;
-            if (keyShortCut != Keys.None)
+            if (toolStripMenuItem.ShortcutKeys != Keys.None)
             {
                 hotkeyMenuItemsList.Add(toolStripMenuItem);
             }
             if (toolStripMenuItem.HasDropDownItems)
             {
-                var menuItems = toolStripMenuItem.DropDownItems;
-                foreach (ToolStripItem singleMenuItem in menuItems)
+                foreach (ToolStripItem singleMenuItem in toolStripMenuItem.DropDownItems)
                 {
                     if (singleMenuItem is ToolStripMenuItem)
                     {
@@ -165,19 +163,19 @@ namespace blacknotepad
 
                 // The box's Tag holds its index into TabClass.tabList.
                 int idx = (int)tbox.Tag;
-                Encoding ce = TabClass.tabList[idx].encoding;
-                var myText = "";
+                Encoding sourceEncoding = TabClass.tabList[idx].encoding;
+                var sourceText = "";
                 // With no selection, the whole text is converted.
                 if (string.IsNullOrEmpty(tbox.SelectedText))
                 {
-                    myText = tbox.Text;
+                    sourceText = tbox.Text;
                 }
                 else
                 {
-                    myText = tbox.SelectedText;
+                    sourceText = tbox.SelectedText;
                 }
 
-                if (!checkTextLenght(10000000, myText.Length))
+                if (!checkTextLenght(maxTextLengthDefault, sourceText.Length))
                 {
                     return;
                 }
@@ -189,7 +187,7 @@ namespace blacknotepad
                     autoCsvViewMenu.Tag = null;
                     try
                     {
-                        autoCsvViewMenu.Tag = getCsvAutoSeparator(myText);
+                        autoCsvViewMenu.Tag = getCsvAutoSeparator(sourceText);
                     }
                     catch
                     {
@@ -204,7 +202,7 @@ namespace blacknotepad
 
                 // The columns open in a new tab using the source tab's encoding; for the auto
                 // item, the Tag set above supplies the detected delimiter.
-                TabClass.addTab("", ce, TabClass.getCsvText(myText, e.ClickedItem.Tag.ToString(), false), TabTypeEnum.Default);
+                TabClass.addTab("", sourceEncoding, TabClass.getCsvText(sourceText, e.ClickedItem.Tag.ToString(), false), TabTypeEnum.Default);
                 // The check uses the source box's font, since aligned columns only line up in a
                 // monospaced font.
                 if (!TabClass.isMonospacedFontFamily(tbox.Font.FontFamily))
@@ -232,15 +230,15 @@ namespace blacknotepad
         private string getCsvAutoSeparator(string sourceText)
         {
             var maxCount = 0;
-            string sepa = null;
+            string bestDelimiter = null;
             // Candidate delimiters come from the Tag of each dropdown item; items with no Tag,
             // such as separators and the auto item, are skipped.
             foreach (ToolStripItem item in csvViewMainMenu.DropDownItems)
             {
                 if (item.Tag != null)
                 {
-                    var myDelimiter = (item.Tag).ToString();
-                    if (sourceText.Contains(myDelimiter))
+                    var delimiter = (item.Tag).ToString();
+                    if (sourceText.Contains(delimiter))
                     {
                         // DoEvents keeps the UI responsive between passes over text that can reach
                         // ten million characters.
@@ -249,19 +247,19 @@ namespace blacknotepad
                         // mode, so the part count grows with the number of cells this delimiter
                         // yields; the delimiter giving the most parts wins, and ties keep the
                         // earlier menu item.
-                        var qc = TabClass.getCsvText(sourceText, myDelimiter, true).Split(new string[] { "?@%+!" }, StringSplitOptions.None).Length;
+                        var partCount = TabClass.getCsvText(sourceText, delimiter, true).Split(new string[] { "?@%+!" }, StringSplitOptions.None).Length;
                         Application.DoEvents();
-                        if (qc > maxCount)
+                        if (partCount > maxCount)
                         {
-                            maxCount = qc;
-                            sepa = myDelimiter;
+                            maxCount = partCount;
+                            bestDelimiter = delimiter;
                         }
                     }
                 }
             }
             // Returns null when no tagged delimiter occurs in the text, which the caller reports
             // as not found.
-            return sepa;
+            return bestDelimiter;
         }
 
         private void removeAccents()
@@ -278,7 +276,7 @@ namespace blacknotepad
                 return;
             }
 
-            if (!checkTextLenght(10000000, tbox.SelectionLength))
+            if (!checkTextLenght(maxTextLengthDefault, tbox.SelectionLength))
             {
                 return;
             }
@@ -317,7 +315,7 @@ namespace blacknotepad
             {
                 // A click within 567 ms of the view menu closing is ignored. The same click that
                 // closed the menu must not reopen it at once.
-                if ((DateTime.Now - dateTimeOptions) > TimeSpan.FromMilliseconds(567))
+                if ((DateTime.Now - viewMenuClosedTime) > TimeSpan.FromMilliseconds(567))
                 {
                     // The view menu is opened first so the options submenu appears at its usual
                     // place.
@@ -336,7 +334,7 @@ namespace blacknotepad
         {
             try
             {
-                dateTimeOptions = DateTime.Now;
+                viewMenuClosedTime = DateTime.Now;
             }
             catch
             {
@@ -377,7 +375,7 @@ namespace blacknotepad
                     return;
                 }
 
-                if (!checkTextLenght(10000000, tbox.TextLength))
+                if (!checkTextLenght(maxTextLengthDefault, tbox.TextLength))
                 {
                     return;
                 }
@@ -522,12 +520,12 @@ namespace blacknotepad
                     return;
                 }
 
-                var tag = (int)((ToolStripMenuItem)sender).Tag;
-                TabStruct ts = TabClass.tabList[tag];
+                var tabIndex = (int)((ToolStripMenuItem)sender).Tag;
+                TabStruct ts = TabClass.tabList[tabIndex];
                 // Removed tabs show "---" because their text box is no longer meaningful.
                 if (ts.removed)
                 {
-                    lbMessage.Text = "---";
+                    lbMessage.Text = emptyText;
                 }
                 else
                 {
@@ -548,7 +546,7 @@ namespace blacknotepad
                 return;
             }
 
-            if (!checkTextLenght(10000000, tbox.TextLength))
+            if (!checkTextLenght(maxTextLengthDefault, tbox.TextLength))
             {
                 return;
             }
