@@ -268,7 +268,7 @@ public class EditMenuTests
     [InlineData("naturalSortMenu", "a10\na2\nb1", 0, 9, "a2\na10\nb1")]
     [InlineData("normalSortMenu", "b\nc\na", 0, 5, "a\nb\nc")]
     [InlineData("reverseSortMenu", "a\nb\nc", 0, 5, "c\nb\na")]
-    // Written before, resting on the Selected menu and selectFullLines:
+    // These rest on the Selected menu and selectFullLines:
     [InlineData("upperMainMenu", "ab cd", 0, 2, "AB cd")]
     [InlineData("removeAccentsMainMenu", "\u00e9t\u00e9", 0, 3, "ete")]
     [InlineData("joinWrappedLinesMenu", "one\n  two\n\nthree", 1, 5, "one two\n\nthree")]

@@ -34,7 +34,7 @@ public class FileMenuTests
 
     private static void OpenFile(string path)
     {
-        App.Do(() => TabClass.addTab(path, TabClass.encodingList[1]));
+        App.Do(() => TabClass.addTab(path, TabClass.encodingList[(int)EncodingEnum.UTF8]));
     }
 
     private static void Type(string text)
@@ -61,18 +61,18 @@ public class FileMenuTests
     [Fact]
     public void NewOpensAnEmptyTabInTheSavedEncoding()
     {
-        App.Do(() => settings.newTextEncoding = 3);
+        App.Do(() => settings.newTextEncoding = (int)EncodingEnum.Unicode);
         try
         {
             int tabs = App.Get(() => TabClass.tabList.Count);
             App.Click("newMainMenu");
             Assert.Equal(tabs + 1, App.Get(() => TabClass.tabList.Count));
             Assert.Equal("", App.Get(() => App.Box.Text));
-            Assert.Same(TabClass.encodingList[3], Current().encoding);
+            Assert.Same(TabClass.encodingList[(int)EncodingEnum.Unicode], Current().encoding);
         }
         finally
         {
-            App.Do(() => settings.newTextEncoding = 1);
+            App.Do(() => settings.newTextEncoding = (int)EncodingEnum.UTF8);
         }
     }
 
@@ -88,7 +88,7 @@ public class FileMenuTests
         Assert.Equal(new[] { a, b }, opened.Select(t => t.filePath));
         Assert.Equal(new[] { "a1\na2", "b\nc" }, App.Get(() => opened.Select(t => t.textBox.Text).ToList()));
         Assert.Equal(new[] { "", "\uFEFF" }, opened.Select(t => t.bom));
-        Assert.Same(TabClass.encodingList[4], opened[1].encoding);
+        Assert.Same(TabClass.encodingList[(int)EncodingEnum.BigEndianUnicode], opened[1].encoding);
         Assert.Equal(new[] { NewLineEnum.Unix, NewLineEnum.Macintosh }, opened.Select(t => t.newLine).ToArray());
         Assert.Equal(new[] { a, b }, App.Get(() => settings.recentItems.Cast<string>().Skip(settings.recentItems.Count - 2).ToList()));
     }

@@ -155,7 +155,7 @@ public static class App
     /// <summary>A new tab holding text, made current, with the selection given.</summary>
     public static RichTextBox NewTab(string text, int selectionStart = 0, int selectionLength = 0)
     {
-        Do(() => TabClass.addTab("", TabClass.encodingList[1], text));
+        Do(() => TabClass.addTab("", TabClass.encodingList[(int)EncodingEnum.UTF8], text));
         RichTextBox box = Box;
         Do(() => box.Select(selectionStart, selectionLength));
         return box;

@@ -51,7 +51,7 @@ public class OthersMenuTests
 
         App.Click("englishMainMenu");
         Assert.Equal(new[] { "File", "Edit", "View", "Others" }, new[] { Text("fileMainMenu"), Text("editMainMenu"), Text("viewMainMenu"), Text("othersMainMenu") });
-        Assert.Equal(0, Settings.currentLanguage);
+        Assert.Equal((int)LanguagesEnum.English, Settings.currentLanguage);
     }
 
     [Fact]
@@ -85,7 +85,7 @@ public class OthersMenuTests
 
             App.Click("resetLanguageCtxMenu");
             Assert.Equal("File", Text("fileMainMenu"));
-            Assert.Equal(0, Settings.currentLanguage);
+            Assert.Equal((int)LanguagesEnum.English, Settings.currentLanguage);
         }
         finally
         {
@@ -103,7 +103,7 @@ public class OthersMenuTests
         {
             App.WithDialogs(() => App.Click("customMainMenu"), f => DialogResult.Cancel);
             Assert.Equal("File", Text("fileMainMenu"));
-            Assert.Equal(0, Settings.currentLanguage);
+            Assert.Equal((int)LanguagesEnum.English, Settings.currentLanguage);
 
             App.NewTab("ab\ncd", 4);
             App.Click("hungarianMainMenu");
@@ -162,7 +162,7 @@ public class OthersMenuTests
     {
         string path = Path.Combine(Path.GetTempPath(), "bn-insert.txt");
         File.WriteAllText(path, "");
-        App.Do(() => TabClass.addTab(path, TabClass.encodingList[1]));
+        App.Do(() => TabClass.addTab(path, TabClass.encodingList[(int)EncodingEnum.UTF8]));
         RichTextBox box = App.Box;
         Func<string, string> insert = name =>
         {
@@ -315,7 +315,7 @@ public class OthersMenuTests
             App.Click("menuIconsMainMenu");
             Assert.Null(App.Get(() => first.Image));
         }
-        App.Do(() => Settings.menuIconType = 0);
+        App.Do(() => Settings.menuIconType = (int)MenuIconEnum.Number);
     }
 
     [Fact]

@@ -19,10 +19,10 @@ public class StartTests
     }
 
     [Theory]
-    [InlineData("utf8bom-crlf", new byte[] { 0xEF, 0xBB, 0xBF, (byte)'a', 13, 10, (byte)'b' }, 1, NewLineEnum.Windows)]
-    [InlineData("utf16le-lf", new byte[] { 0xFF, 0xFE, (byte)'a', 0, 10, 0, (byte)'b', 0 }, 3, NewLineEnum.Unix)]
-    [InlineData("utf16be-cr", new byte[] { 0xFE, 0xFF, 0, (byte)'a', 0, 13, 0, (byte)'b' }, 4, NewLineEnum.Macintosh)]
-    public void FileGivenAtStartOpensWithItsEncodingAndLineEnding(string name, byte[] bytes, int encodingIndex, NewLineEnum newLine)
+    [InlineData("utf8bom-crlf", new byte[] { 0xEF, 0xBB, 0xBF, (byte)'a', 13, 10, (byte)'b' }, EncodingEnum.UTF8, NewLineEnum.Windows)]
+    [InlineData("utf16le-lf", new byte[] { 0xFF, 0xFE, (byte)'a', 0, 10, 0, (byte)'b', 0 }, EncodingEnum.Unicode, NewLineEnum.Unix)]
+    [InlineData("utf16be-cr", new byte[] { 0xFE, 0xFF, 0, (byte)'a', 0, 13, 0, (byte)'b' }, EncodingEnum.BigEndianUnicode, NewLineEnum.Macintosh)]
+    public void FileGivenAtStartOpensWithItsEncodingAndLineEnding(string name, byte[] bytes, EncodingEnum encoding, NewLineEnum newLine)
     {
         string path = Path.Combine(Path.GetTempPath(), "bn-start-" + name + ".txt");
         File.WriteAllBytes(path, bytes);
@@ -33,7 +33,7 @@ public class StartTests
         TabStruct tab = App.Get(() => TabClass.tabList.Last());
         Assert.Equal(path, tab.filePath);
         Assert.Equal("a\nb", App.Get(() => tab.textBox.Text));
-        Assert.Same(TabClass.encodingList[encodingIndex], tab.encoding);
+        Assert.Same(TabClass.encodingList[(int)encoding], tab.encoding);
         Assert.Equal("\uFEFF", tab.bom);
         Assert.Equal(newLine, tab.newLine);
         Assert.Same(tab.textBox, App.Box);

@@ -325,7 +325,7 @@ public class ViewMenuTests
         bool tooltip = App.Get(() => Saved.menuTooltip);
         var dialogs = App.WithDialogs(() => App.Click("toolStripSettings"), f =>
         {
-            var grid = (PropertyGrid)f.Controls.OfType<PropertyGrid>().Single();
+            var grid = f.Controls.OfType<PropertyGrid>().Single();
             ((blacknotepad.Properties.Settings)grid.SelectedObject).menuTooltip = !tooltip;
             return DialogResult.Cancel;
         });
